@@ -702,4 +702,13 @@ namespace GeneXus.Programs
 		private SdtXMLKeyInfo AV21XMLKeyInfo=null ;
 	}
 
+	public class prcgenerarsobreee__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			return new ICursor[] {
+			};
+		}
+	}
+
 }

@@ -528,4 +528,13 @@ namespace GeneXus.Programs
       private SdtXMLKeyInfo AV23XMLKeyInfo ;
    }
 
+   public class prcgenerarsobre__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      public ICursor[] getCursors( )
+      {
+         return new ICursor[] {
+         };
+      }
+   }
+
 }

@@ -687,4 +687,13 @@ namespace GeneXus.Programs {
       private SdtDatosExtraComprobante AV39datosExtraComprobante ;
    }
 
+   public class logicaaltadocumento__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      public ICursor[] getCursors( )
+      {
+         return new ICursor[] {
+         };
+      }
+   }
+
 }

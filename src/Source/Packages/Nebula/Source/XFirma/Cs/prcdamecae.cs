@@ -511,4 +511,13 @@ namespace GeneXus.Programs
       private bool[] P000H9_n414CAESincronizado ;
    }
 
+   public class prcdamecae__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      public ICursor[] getCursors( )
+      {
+         return new ICursor[] {
+         };
+      }
+   }
+
 }
