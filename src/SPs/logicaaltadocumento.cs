@@ -692,6 +692,11 @@ namespace GeneXus.Programs {
       public ICursor[] getCursors( )
       {
          return new ICursor[] {
+             new ForEachCursor("P00692", "SELECT EmpresaRUC, EmpresaId FROM Empresa WHERE EmpresaRUC = @AV32EmpresaRUC ORDER BY EmpresaRUC", "@AV32EmpresaRUC")
+            ,new ForEachCursor("P00693", "SELECT EmpresaRUC, EmpresaId FROM Empresa WHERE EmpresaRUC = @AV32EmpresaRUC ORDER BY EmpresaRUC", "@AV32EmpresaRUC")
+            ,new ForEachCursor("P00694", "SELECT EmpresaId, FECabId, FEFechaAlta FROM FEFactura WHERE EmpresaId = @AV31EmpresaId AND FECabId = @AV41fecabid ORDER BY EmpresaId, FEFechaAlta, FECabId", "@AV31EmpresaId", "@AV41fecabid")
+            ,new ForEachCursor("P00695", "SELECT FECabId, FEFechaAlta, EmpresaId, FEFacturaIdUnico, FEFacturaIdUnico IS NULL, FECabEstadoFactura, FECabEstadoFactura IS NULL, FEEstadoEntreEmpresas, FEEstadoEntreEmpresas IS NULL, FECorreoReceptor, FECorreoReceptor IS NULL, FECabTmstFirma, FECabTmstFirma IS NULL, FEIDDocNro, FEIDDocNro IS NULL, FEIDDocSerie, FEIDDocSerie IS NULL, FECAEDnro, FECAEDnro IS NULL, FECAEHnro, FECAEHnro IS NULL, FECAENA, FECAENA IS NULL, FECAEFVD, FECAEFVD IS NULL, FEHash, FEHash IS NULL, FEQRLink, FEQRLink IS NULL, FECabAptaResumen, FECabAptaResumen IS NULL, FECabSuperaTope, FECabSuperaTope IS NULL, SobreId, SobreId IS NULL, FENroOrdId, FENroOrdId IS NULL, SobreEEId, SobreEEId IS NULL, FENroOrdIdEE, FENroOrdIdEE IS NULL, FEError, FEError IS NULL FROM FEFactura WHERE EmpresaId = @AV31EmpresaId AND FEFechaAlta = @AV47FEFechaAlta AND FECabId = @AV41fecabid", "@AV31EmpresaId", "@AV47FEFechaAlta", "@AV41fecabid")
+            ,new ForEachCursor("P00696", "SELECT SobreId, SobreConsultaFechaHora, EmpresaId FROM Sobre WHERE SobreId = @AV50sobreId ORDER BY SobreId", "@AV50sobreId")
          };
       }
    }
