@@ -24,8 +24,6 @@ namespace GeneXus.Application
    {
       static readonly Dictionary<string, string> messages = new Dictionary<string, string> {
          {"GXM_noupdate", "El registro ya existe"},
-         {"GXM_noinsert", "El registro fue dado de alta por otro usuario"},
-         {"GXM_inex", "No existe '%1'"},
          {"GXM_keynfound", "No se encontró el registro"},
       };
       NpgsqlConnection connection;

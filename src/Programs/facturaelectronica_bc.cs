@@ -25,14 +25,79 @@ namespace GeneXus.Programs
 
       public void LoadKey( Object[] obj )
       {
+         GX_msglist.Clear();
+         AnyError = 0;
+         A1EmpresaId = (long)obj[0];
+         A2FEFechaAlta = (DateTime)obj[1];
+         A3FECabId = (long)obj[2];
+         getEqualNoModal( ) ;
+         if ( RcdFound73 == 0 )
+         {
+            Gx_mode = "INS";
+            GX_msglist.addItem(context.GetMessage( "GXM_keynfound", ""));
+            AnyError = 1;
+         }
+         VarsToRow73( bcFacturaElectronica) ;
       }
 
       public void Save( )
       {
+         GX_msglist.Clear();
+         AnyError = 0;
+         RowToVars73( bcFacturaElectronica, 0) ;
+         GetKey0173( ) ;
+         if ( RcdFound73 == 0 )
+         {
+            Gx_mode = "INS";
+            insert_Check( ) ;
+            if ( AnyError == 0 )
+            {
+               Insert0173( ) ;
+            }
+         }
+         else
+         {
+            Gx_mode = "UPD";
+            update_Check( ) ;
+            if ( AnyError == 0 )
+            {
+               Update0173( ) ;
+            }
+         }
+         if ( AnyError == 0 )
+         {
+            Gx_mode = "UPD";
+            ZM0173( -14) ;
+         }
+         VarsToRow73( bcFacturaElectronica) ;
       }
 
       public void Delete( )
       {
+         GX_msglist.Clear();
+         AnyError = 0;
+         RowToVars73( bcFacturaElectronica, 0) ;
+         GetKey0173( ) ;
+         if ( RcdFound73 == 0 )
+         {
+            GX_msglist.addItem(context.GetMessage( "GXM_keynfound", ""));
+            AnyError = 1;
+         }
+         else
+         {
+            Gx_mode = "DLT";
+            delete_Check( ) ;
+            if ( AnyError == 0 )
+            {
+               /* Using cursor BC000134 */
+               pr_default.execute(32, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId});
+               pr_default.close(32);
+               dsDefault.SmartCacheProvider.SetUpdated("FEFactura");
+               Gx_mode = "INS";
+               InitializeNonKey0173( ) ;
+            }
+         }
+         VarsToRow73( bcFacturaElectronica) ;
       }
 
       public int Errors( )
@@ -47,18 +112,294 @@ namespace GeneXus.Programs
 
       protected void Load0173( )
       {
+         ZM0173( -14) ;
       }
 
       protected void GetKey0173( )
       {
+         /* Using cursor BC000131 */
+         pr_default.execute(29, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId});
+         RcdFound73 = (short)(pr_default.getStatus(29) != 101 ? 1 : 0);
+         pr_default.close(29);
       }
 
       protected void InitializeNonKey0173( )
       {
+         A4FEIDDocTipoCFE = 0;
+         n4FEIDDocTipoCFE = false;
+         A5FEIDDocSerie = "";
+         n5FEIDDocSerie = false;
+         A6FEIDDocNro = 0;
+         n6FEIDDocNro = false;
+         A7FEIDDocFchEmis = DateTime.MinValue;
+         n7FEIDDocFchEmis = false;
+         A8FEIDDocTipoTraslado = 0;
+         n8FEIDDocTipoTraslado = false;
+         A9FEIDDocPeriodoDesde = DateTime.MinValue;
+         n9FEIDDocPeriodoDesde = false;
+         A10FEIDDocPeriodoHasta = DateTime.MinValue;
+         n10FEIDDocPeriodoHasta = false;
+         A11FEIDDocMntBruto = 0;
+         n11FEIDDocMntBruto = false;
+         A12FEIDDocFmaPago = 0;
+         n12FEIDDocFmaPago = false;
+         A13FEIDDocFchVenc = DateTime.MinValue;
+         n13FEIDDocFchVenc = false;
+         A311FEIDDocClauVenta = "";
+         n311FEIDDocClauVenta = false;
+         A312FEIDDocModVenta = 0;
+         n312FEIDDocModVenta = false;
+         A313FEIDDocViaTransp = 0;
+         n313FEIDDocViaTransp = false;
+         A435FEIDDocInfoAdicionalDoc = "";
+         n435FEIDDocInfoAdicionalDoc = false;
+         A14FEEMIRUCEmisor = 0;
+         n14FEEMIRUCEmisor = false;
+         A15FEEMIRznSoc = "";
+         n15FEEMIRznSoc = false;
+         A16FEEMINomComercial = "";
+         n16FEEMINomComercial = false;
+         A17FEEMIGiroEmis = "";
+         n17FEEMIGiroEmis = false;
+         A19FEEMICorreoEmisor = "";
+         n19FEEMICorreoEmisor = false;
+         A20FEEMIEmiSucursal = "";
+         n20FEEMIEmiSucursal = false;
+         A21FEEMICdgDGISucur = 0;
+         n21FEEMICdgDGISucur = false;
+         A22FEEMIDomFiscal = "";
+         n22FEEMIDomFiscal = false;
+         A23FEEMICiudad = "";
+         n23FEEMICiudad = false;
+         A24FEEMIDepartamento = "";
+         n24FEEMIDepartamento = false;
+         A436FEEMIInfoAdicionalEmisor = "";
+         n436FEEMIInfoAdicionalEmisor = false;
+         A25FERECTipoDocRecep = 0;
+         n25FERECTipoDocRecep = false;
+         A26FERECCodPaisRecep = "";
+         n26FERECCodPaisRecep = false;
+         A27FERECDocRecep = "";
+         n27FERECDocRecep = false;
+         A28FERECRznSocRecep = "";
+         n28FERECRznSocRecep = false;
+         A29FERECDirRecep = "";
+         n29FERECDirRecep = false;
+         A30FERECCiudadRecep = "";
+         n30FERECCiudadRecep = false;
+         A31FERECDeptoRecep = "";
+         n31FERECDeptoRecep = false;
+         A296FERECPaisRecep = "";
+         n296FERECPaisRecep = false;
+         A32FERECCP = 0;
+         n32FERECCP = false;
+         A33FERECInfoAdicional = "";
+         n33FERECInfoAdicional = false;
+         A297FERECLugarDestEnt = "";
+         n297FERECLugarDestEnt = false;
+         A298FERECCompraId = "";
+         n298FERECCompraId = false;
+         A34FETOTTpoMoneda = "";
+         n34FETOTTpoMoneda = false;
+         A35FETOTTpoCambio = 0;
+         n35FETOTTpoCambio = false;
+         A36FETOTMntNoGrv = 0;
+         n36FETOTMntNoGrv = false;
+         A37FETOTMntExpoyAsim = 0;
+         n37FETOTMntExpoyAsim = false;
+         A38FETOTMntImpuestoPerc = 0;
+         n38FETOTMntImpuestoPerc = false;
+         A39FETOTMntIVaenSusp = 0;
+         n39FETOTMntIVaenSusp = false;
+         A40FETOTMntNetoIvaTasaMin = 0;
+         n40FETOTMntNetoIvaTasaMin = false;
+         A41FETOTMntNetoIVATasaBasica = 0;
+         n41FETOTMntNetoIVATasaBasica = false;
+         A42FETOTMntNetoIVAOtra = 0;
+         n42FETOTMntNetoIVAOtra = false;
+         A43FETOTIVATasaMin = 0;
+         n43FETOTIVATasaMin = false;
+         A44FETOTIVATasaBasica = 0;
+         n44FETOTIVATasaBasica = false;
+         A45FETOTMntIVATasaMin = 0;
+         n45FETOTMntIVATasaMin = false;
+         A46FETOTMntIVATasaBasica = 0;
+         n46FETOTMntIVATasaBasica = false;
+         A47FETOTMntIVAOtra = 0;
+         n47FETOTMntIVAOtra = false;
+         A48FETOTMntTotal = 0;
+         n48FETOTMntTotal = false;
+         A49FETOTMntTotRetenido = 0;
+         n49FETOTMntTotRetenido = false;
+         A433FETOTMntTotCredFisc = 0;
+         n433FETOTMntTotCredFisc = false;
+         A50FETOTCantLinDet = 0;
+         n50FETOTCantLinDet = false;
+         A54FETOTMontoNF = 0;
+         n54FETOTMontoNF = false;
+         A55FETOTMntPagar = 0;
+         n55FETOTMntPagar = false;
+         A102FECabTmstFirma = DateTime.MinValue;
+         n102FECabTmstFirma = false;
+         A103FECabEstadoFactura = "";
+         n103FECabEstadoFactura = false;
+         A224FECabAptaResumen = 0;
+         n224FECabAptaResumen = false;
+         A104FECabFechaResumen = DateTime.MinValue;
+         n104FECabFechaResumen = false;
+         A225FECabSuperaTope = 0;
+         n225FECabSuperaTope = false;
+         A105FECAEDnro = 0;
+         n105FECAEDnro = false;
+         A106FECAEHnro = 0;
+         n106FECAEHnro = false;
+         A107FECAENA = 0;
+         n107FECAENA = false;
+         A108FECAEFA = DateTime.MinValue;
+         n108FECAEFA = false;
+         A109FECAEFVD = DateTime.MinValue;
+         n109FECAEFVD = false;
+         A403FECFRucEmisor = 0;
+         n403FECFRucEmisor = false;
+         A404FECFTipoDocMdte = 0;
+         n404FECFTipoDocMdte = false;
+         A405FECFPais = "";
+         n405FECFPais = false;
+         A406FECFDocMdte = "";
+         n406FECFDocMdte = false;
+         A407FECFNombreMdte = "";
+         n407FECFNombreMdte = false;
+         A154FEError = "";
+         n154FEError = false;
+         A156FEXMLFirmadoSinSobre = "";
+         n156FEXMLFirmadoSinSobre = false;
+         A209FEXMLFirmadoSinSobreAdenda = "";
+         n209FEXMLFirmadoSinSobreAdenda = false;
+         A157SobreId = 0;
+         n157SobreId = false;
+         A340FENroOrdId = 0;
+         n340FENroOrdId = false;
+         A236SobreEEId = 0;
+         n236SobreEEId = false;
+         A341FENroOrdIdEE = 0;
+         n341FENroOrdIdEE = false;
+         A179FEAdenda = "";
+         n179FEAdenda = false;
+         A180FECorreoReceptor = "";
+         n180FECorreoReceptor = false;
+         A231FEHash = "";
+         n231FEHash = false;
+         A259FEQRLink = "";
+         n259FEQRLink = false;
+         A232FEEstadoEntreEmpresas = "";
+         n232FEEstadoEntreEmpresas = false;
+         A310FEFacturaEsExterna = 0;
+         n310FEFacturaEsExterna = false;
+         A314FEQRImage = "";
+         n314FEQRImage = false;
+         A420FEPDF = "";
+         n420FEPDF = false;
+         A426FECorreoReceptorPDF = "";
+         n426FECorreoReceptorPDF = false;
+         A427FECorreoReceptorPDFEnviado = 0;
+         n427FECorreoReceptorPDFEnviado = false;
+         A428FECorreoReceptorMailMensajeID = "";
+         n428FECorreoReceptorMailMensajeID = false;
+         A321FEFacturaIdUnico = "";
+         n321FEFacturaIdUnico = false;
+         A324FEFacturaSincronizada = false;
+         n324FEFacturaSincronizada = false;
+         A493FEFacturaSincornizadaInstalaci = false;
+         n493FEFacturaSincornizadaInstalaci = false;
+         A344FEFinInterfase = 0;
+         n344FEFinInterfase = false;
+         A378FEIDUnico = "";
+         n378FEIDUnico = false;
+         A384FERespuestaConfirmada = false;
+         n384FERespuestaConfirmada = false;
+         A494FECompSolucionado = false;
+         n494FECompSolucionado = false;
+         A495FEIDDocOriginalTipoCFE = 0;
+         n495FEIDDocOriginalTipoCFE = false;
+         A496FEIDDocOriginalSerie = "";
+         n496FEIDDocOriginalSerie = false;
+         A497FEIDDocOriginalNro = 0;
+         n497FEIDDocOriginalNro = false;
+         A315FEQRImageName = "";
+         n315FEQRImageName = false;
+         A422FEPDFType = "";
+         n422FEPDFType = false;
+         A316FEQRImageType = "";
+         n316FEQRImageType = false;
+         A421FEPDFName = "";
+         n421FEPDFName = false;
       }
 
       protected void CONFIRM_010( )
       {
+         /* Using cursor BC000130 */
+         pr_default.execute(28, new Object[] {A1EmpresaId});
+         if ( (pr_default.getStatus(28) == 101) )
+         {
+            GX_msglist.addItem("No existe 'Empresa'.");
+            AnyError = 1;
+         }
+         pr_default.close(28);
+      }
+
+      protected void Insert0173( )
+      {
+         /* Using cursor BC000132 */
+         pr_default.execute(30, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, n4FEIDDocTipoCFE, A4FEIDDocTipoCFE, n5FEIDDocSerie, A5FEIDDocSerie, n6FEIDDocNro, A6FEIDDocNro, n7FEIDDocFchEmis, A7FEIDDocFchEmis, n8FEIDDocTipoTraslado, A8FEIDDocTipoTraslado, n9FEIDDocPeriodoDesde, A9FEIDDocPeriodoDesde,
+                              n10FEIDDocPeriodoHasta, A10FEIDDocPeriodoHasta, n11FEIDDocMntBruto, A11FEIDDocMntBruto, n12FEIDDocFmaPago, A12FEIDDocFmaPago, n13FEIDDocFchVenc, A13FEIDDocFchVenc, n311FEIDDocClauVenta, A311FEIDDocClauVenta, n312FEIDDocModVenta, A312FEIDDocModVenta,
+                              n313FEIDDocViaTransp, A313FEIDDocViaTransp, n435FEIDDocInfoAdicionalDoc, A435FEIDDocInfoAdicionalDoc, n14FEEMIRUCEmisor, A14FEEMIRUCEmisor, n15FEEMIRznSoc, A15FEEMIRznSoc, n16FEEMINomComercial, A16FEEMINomComercial, n17FEEMIGiroEmis, A17FEEMIGiroEmis,
+                              n19FEEMICorreoEmisor, A19FEEMICorreoEmisor, n20FEEMIEmiSucursal, A20FEEMIEmiSucursal, n21FEEMICdgDGISucur, A21FEEMICdgDGISucur, n22FEEMIDomFiscal, A22FEEMIDomFiscal, n23FEEMICiudad, A23FEEMICiudad, n24FEEMIDepartamento, A24FEEMIDepartamento,
+                              n436FEEMIInfoAdicionalEmisor, A436FEEMIInfoAdicionalEmisor, n25FERECTipoDocRecep, A25FERECTipoDocRecep, n26FERECCodPaisRecep, A26FERECCodPaisRecep, n27FERECDocRecep, A27FERECDocRecep, n28FERECRznSocRecep, A28FERECRznSocRecep, n29FERECDirRecep, A29FERECDirRecep,
+                              n30FERECCiudadRecep, A30FERECCiudadRecep, n31FERECDeptoRecep, A31FERECDeptoRecep, n296FERECPaisRecep, A296FERECPaisRecep, n32FERECCP, A32FERECCP, n33FERECInfoAdicional, A33FERECInfoAdicional, n297FERECLugarDestEnt, A297FERECLugarDestEnt,
+                              n298FERECCompraId, A298FERECCompraId, n34FETOTTpoMoneda, A34FETOTTpoMoneda, n35FETOTTpoCambio, A35FETOTTpoCambio, n36FETOTMntNoGrv, A36FETOTMntNoGrv, n37FETOTMntExpoyAsim, A37FETOTMntExpoyAsim, n38FETOTMntImpuestoPerc, A38FETOTMntImpuestoPerc,
+                              n39FETOTMntIVaenSusp, A39FETOTMntIVaenSusp, n40FETOTMntNetoIvaTasaMin, A40FETOTMntNetoIvaTasaMin, n41FETOTMntNetoIVATasaBasica, A41FETOTMntNetoIVATasaBasica, n42FETOTMntNetoIVAOtra, A42FETOTMntNetoIVAOtra, n43FETOTIVATasaMin, A43FETOTIVATasaMin, n44FETOTIVATasaBasica, A44FETOTIVATasaBasica,
+                              n45FETOTMntIVATasaMin, A45FETOTMntIVATasaMin, n46FETOTMntIVATasaBasica, A46FETOTMntIVATasaBasica, n47FETOTMntIVAOtra, A47FETOTMntIVAOtra, n48FETOTMntTotal, A48FETOTMntTotal, n49FETOTMntTotRetenido, A49FETOTMntTotRetenido, n433FETOTMntTotCredFisc, A433FETOTMntTotCredFisc,
+                              n50FETOTCantLinDet, A50FETOTCantLinDet, n54FETOTMontoNF, A54FETOTMontoNF, n55FETOTMntPagar, A55FETOTMntPagar, n102FECabTmstFirma, A102FECabTmstFirma, n103FECabEstadoFactura, A103FECabEstadoFactura, n224FECabAptaResumen, A224FECabAptaResumen,
+                              n104FECabFechaResumen, A104FECabFechaResumen, n225FECabSuperaTope, A225FECabSuperaTope, n105FECAEDnro, A105FECAEDnro, n106FECAEHnro, A106FECAEHnro, n107FECAENA, A107FECAENA, n108FECAEFA, A108FECAEFA,
+                              n109FECAEFVD, A109FECAEFVD, n403FECFRucEmisor, A403FECFRucEmisor, n404FECFTipoDocMdte, A404FECFTipoDocMdte, n405FECFPais, A405FECFPais, n406FECFDocMdte, A406FECFDocMdte, n407FECFNombreMdte, A407FECFNombreMdte,
+                              n154FEError, A154FEError, n156FEXMLFirmadoSinSobre, A156FEXMLFirmadoSinSobre, n209FEXMLFirmadoSinSobreAdenda, A209FEXMLFirmadoSinSobreAdenda, n157SobreId, A157SobreId, n340FENroOrdId, A340FENroOrdId, n236SobreEEId, A236SobreEEId,
+                              n341FENroOrdIdEE, A341FENroOrdIdEE, n179FEAdenda, A179FEAdenda, n180FECorreoReceptor, A180FECorreoReceptor, n231FEHash, A231FEHash, n259FEQRLink, A259FEQRLink, n232FEEstadoEntreEmpresas, A232FEEstadoEntreEmpresas,
+                              n310FEFacturaEsExterna, A310FEFacturaEsExterna, n314FEQRImage, A314FEQRImage, n420FEPDF, A420FEPDF, n426FECorreoReceptorPDF, A426FECorreoReceptorPDF, n427FECorreoReceptorPDFEnviado, A427FECorreoReceptorPDFEnviado, n428FECorreoReceptorMailMensajeID, A428FECorreoReceptorMailMensajeID,
+                              n321FEFacturaIdUnico, A321FEFacturaIdUnico, n324FEFacturaSincronizada, A324FEFacturaSincronizada, n493FEFacturaSincornizadaInstalaci, A493FEFacturaSincornizadaInstalaci, n344FEFinInterfase, A344FEFinInterfase, n378FEIDUnico, A378FEIDUnico, n384FERespuestaConfirmada, A384FERespuestaConfirmada,
+                              n494FECompSolucionado, A494FECompSolucionado, n495FEIDDocOriginalTipoCFE, A495FEIDDocOriginalTipoCFE, n496FEIDDocOriginalSerie, A496FEIDDocOriginalSerie, n497FEIDDocOriginalNro, A497FEIDDocOriginalNro, n315FEQRImageName, A315FEQRImageName, n422FEPDFType, A422FEPDFType,
+                              n316FEQRImageType, A316FEQRImageType, n421FEPDFName, A421FEPDFName});
+         pr_default.close(30);
+         dsDefault.SmartCacheProvider.SetUpdated("FEFactura");
+         if ( (pr_default.getStatus(30) == 1) )
+         {
+            GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""));
+            AnyError = 1;
+         }
+      }
+
+      protected void Update0173( )
+      {
+         /* Using cursor BC000133 */
+         pr_default.execute(31, new Object[] {n4FEIDDocTipoCFE, A4FEIDDocTipoCFE, n5FEIDDocSerie, A5FEIDDocSerie, n6FEIDDocNro, A6FEIDDocNro, n7FEIDDocFchEmis, A7FEIDDocFchEmis, n8FEIDDocTipoTraslado, A8FEIDDocTipoTraslado, n9FEIDDocPeriodoDesde, A9FEIDDocPeriodoDesde,
+                              n10FEIDDocPeriodoHasta, A10FEIDDocPeriodoHasta, n11FEIDDocMntBruto, A11FEIDDocMntBruto, n12FEIDDocFmaPago, A12FEIDDocFmaPago, n13FEIDDocFchVenc, A13FEIDDocFchVenc, n311FEIDDocClauVenta, A311FEIDDocClauVenta, n312FEIDDocModVenta, A312FEIDDocModVenta,
+                              n313FEIDDocViaTransp, A313FEIDDocViaTransp, n435FEIDDocInfoAdicionalDoc, A435FEIDDocInfoAdicionalDoc, n14FEEMIRUCEmisor, A14FEEMIRUCEmisor, n15FEEMIRznSoc, A15FEEMIRznSoc, n16FEEMINomComercial, A16FEEMINomComercial, n17FEEMIGiroEmis, A17FEEMIGiroEmis,
+                              n19FEEMICorreoEmisor, A19FEEMICorreoEmisor, n20FEEMIEmiSucursal, A20FEEMIEmiSucursal, n21FEEMICdgDGISucur, A21FEEMICdgDGISucur, n22FEEMIDomFiscal, A22FEEMIDomFiscal, n23FEEMICiudad, A23FEEMICiudad, n24FEEMIDepartamento, A24FEEMIDepartamento,
+                              n436FEEMIInfoAdicionalEmisor, A436FEEMIInfoAdicionalEmisor, n25FERECTipoDocRecep, A25FERECTipoDocRecep, n26FERECCodPaisRecep, A26FERECCodPaisRecep, n27FERECDocRecep, A27FERECDocRecep, n28FERECRznSocRecep, A28FERECRznSocRecep, n29FERECDirRecep, A29FERECDirRecep,
+                              n30FERECCiudadRecep, A30FERECCiudadRecep, n31FERECDeptoRecep, A31FERECDeptoRecep, n296FERECPaisRecep, A296FERECPaisRecep, n32FERECCP, A32FERECCP, n33FERECInfoAdicional, A33FERECInfoAdicional, n297FERECLugarDestEnt, A297FERECLugarDestEnt,
+                              n298FERECCompraId, A298FERECCompraId, n34FETOTTpoMoneda, A34FETOTTpoMoneda, n35FETOTTpoCambio, A35FETOTTpoCambio, n36FETOTMntNoGrv, A36FETOTMntNoGrv, n37FETOTMntExpoyAsim, A37FETOTMntExpoyAsim, n38FETOTMntImpuestoPerc, A38FETOTMntImpuestoPerc,
+                              n39FETOTMntIVaenSusp, A39FETOTMntIVaenSusp, n40FETOTMntNetoIvaTasaMin, A40FETOTMntNetoIvaTasaMin, n41FETOTMntNetoIVATasaBasica, A41FETOTMntNetoIVATasaBasica, n42FETOTMntNetoIVAOtra, A42FETOTMntNetoIVAOtra, n43FETOTIVATasaMin, A43FETOTIVATasaMin, n44FETOTIVATasaBasica, A44FETOTIVATasaBasica,
+                              n45FETOTMntIVATasaMin, A45FETOTMntIVATasaMin, n46FETOTMntIVATasaBasica, A46FETOTMntIVATasaBasica, n47FETOTMntIVAOtra, A47FETOTMntIVAOtra, n48FETOTMntTotal, A48FETOTMntTotal, n49FETOTMntTotRetenido, A49FETOTMntTotRetenido, n433FETOTMntTotCredFisc, A433FETOTMntTotCredFisc,
+                              n50FETOTCantLinDet, A50FETOTCantLinDet, n54FETOTMontoNF, A54FETOTMontoNF, n55FETOTMntPagar, A55FETOTMntPagar, n102FECabTmstFirma, A102FECabTmstFirma, n103FECabEstadoFactura, A103FECabEstadoFactura, n224FECabAptaResumen, A224FECabAptaResumen,
+                              n104FECabFechaResumen, A104FECabFechaResumen, n225FECabSuperaTope, A225FECabSuperaTope, n105FECAEDnro, A105FECAEDnro, n106FECAEHnro, A106FECAEHnro, n107FECAENA, A107FECAENA, n108FECAEFA, A108FECAEFA,
+                              n109FECAEFVD, A109FECAEFVD, n403FECFRucEmisor, A403FECFRucEmisor, n404FECFTipoDocMdte, A404FECFTipoDocMdte, n405FECFPais, A405FECFPais, n406FECFDocMdte, A406FECFDocMdte, n407FECFNombreMdte, A407FECFNombreMdte,
+                              n154FEError, A154FEError, n156FEXMLFirmadoSinSobre, A156FEXMLFirmadoSinSobre, n209FEXMLFirmadoSinSobreAdenda, A209FEXMLFirmadoSinSobreAdenda, n157SobreId, A157SobreId, n340FENroOrdId, A340FENroOrdId, n236SobreEEId, A236SobreEEId,
+                              n341FENroOrdIdEE, A341FENroOrdIdEE, n179FEAdenda, A179FEAdenda, n180FECorreoReceptor, A180FECorreoReceptor, n231FEHash, A231FEHash, n259FEQRLink, A259FEQRLink, n232FEEstadoEntreEmpresas, A232FEEstadoEntreEmpresas,
+                              n310FEFacturaEsExterna, A310FEFacturaEsExterna, n314FEQRImage, A314FEQRImage, n420FEPDF, A420FEPDF, n426FECorreoReceptorPDF, A426FECorreoReceptorPDF, n427FECorreoReceptorPDFEnviado, A427FECorreoReceptorPDFEnviado, n428FECorreoReceptorMailMensajeID, A428FECorreoReceptorMailMensajeID,
+                              n321FEFacturaIdUnico, A321FEFacturaIdUnico, n324FEFacturaSincronizada, A324FEFacturaSincronizada, n493FEFacturaSincornizadaInstalaci, A493FEFacturaSincornizadaInstalaci, n344FEFinInterfase, A344FEFinInterfase, n378FEIDUnico, A378FEIDUnico, n384FERespuestaConfirmada, A384FERespuestaConfirmada,
+                              n494FECompSolucionado, A494FECompSolucionado, n495FEIDDocOriginalTipoCFE, A495FEIDDocOriginalTipoCFE, n496FEIDDocOriginalSerie, A496FEIDDocOriginalSerie, n497FEIDDocOriginalNro, A497FEIDDocOriginalNro, n315FEQRImageName, A315FEQRImageName, n422FEPDFType, A422FEPDFType,
+                              n316FEQRImageType, A316FEQRImageType, n421FEPDFName, A421FEPDFName, A1EmpresaId, A2FEFechaAlta, A3FECabId});
+         pr_default.close(31);
+         dsDefault.SmartCacheProvider.SetUpdated("FEFactura");
       }
 
       public override void initialize( )
@@ -434,6 +775,8 @@ namespace GeneXus.Programs
          BC000129_n314FEQRImage = new bool[] {false} ;
          BC000129_A420FEPDF = new string[] {""} ;
          BC000129_n420FEPDF = new bool[] {false} ;
+         BC000130_A1EmpresaId = new long[1] ;
+         BC000131_A1EmpresaId = new long[1] ;
          pr_default = new DataStoreProvider(context, new facturaelectronica_bc__default(),
             new Object[][] {
                 new Object[] {
@@ -513,6 +856,18 @@ namespace GeneXus.Programs
                BC000129_n324FEFacturaSincronizada, BC000129_A493FEFacturaSincornizadaInstalaci, BC000129_n493FEFacturaSincornizadaInstalaci, BC000129_A344FEFinInterfase, BC000129_n344FEFinInterfase, BC000129_A378FEIDUnico, BC000129_n378FEIDUnico, BC000129_A384FERespuestaConfirmada, BC000129_n384FERespuestaConfirmada, BC000129_A494FECompSolucionado,
                BC000129_n494FECompSolucionado, BC000129_A495FEIDDocOriginalTipoCFE, BC000129_n495FEIDDocOriginalTipoCFE, BC000129_A496FEIDDocOriginalSerie, BC000129_n496FEIDDocOriginalSerie, BC000129_A497FEIDDocOriginalNro, BC000129_n497FEIDDocOriginalNro, BC000129_A314FEQRImage, BC000129_n314FEQRImage, BC000129_A420FEPDF,
                BC000129_n420FEPDF
+               }
+               , new Object[] {
+               BC000130_A1EmpresaId
+               }
+               , new Object[] {
+               BC000131_A1EmpresaId
+               }
+               , new Object[] {
+               }
+               , new Object[] {
+               }
+               , new Object[] {
                }
             }
          );
@@ -1176,6 +1531,8 @@ namespace GeneXus.Programs
       private bool[] BC000129_n497FEIDDocOriginalNro ;
       private bool[] BC000129_n314FEQRImage ;
       private bool[] BC000129_n420FEPDF ;
+      private long[] BC000130_A1EmpresaId ;
+      private long[] BC000131_A1EmpresaId ;
       private IGxDataStore dsDefault ;
       private IDataStoreProvider pr_default ;
       private SdtFacturaElectronica bcFacturaElectronica ;
@@ -1190,6 +1547,47 @@ namespace GeneXus.Programs
              null, null, null, null, null, null, null, null, null, null,
              null, null, null, null, null, null, null,
              new ForEachCursor("BC000129", "SELECT FEQRImageName, FEQRImageName IS NULL, FEPDFType, FEPDFType IS NULL, FEQRImageType, FEQRImageType IS NULL, FEPDFName, FEPDFName IS NULL, EmpresaId, SobreId, SobreId IS NULL, SobreEEId, SobreEEId IS NULL, FEFechaAlta, FECabId, FEIDDocTipoCFE, FEIDDocTipoCFE IS NULL, FEIDDocSerie, FEIDDocSerie IS NULL, FEIDDocNro, FEIDDocNro IS NULL, FEIDDocFchEmis, FEIDDocFchEmis IS NULL, FEIDDocTipoTraslado, FEIDDocTipoTraslado IS NULL, FEIDDocPeriodoDesde, FEIDDocPeriodoDesde IS NULL, FEIDDocPeriodoHasta, FEIDDocPeriodoHasta IS NULL, FEIDDocMntBruto, FEIDDocMntBruto IS NULL, FEIDDocFmaPago, FEIDDocFmaPago IS NULL, FEIDDocFchVenc, FEIDDocFchVenc IS NULL, FEIDDocClauVenta, FEIDDocClauVenta IS NULL, FEIDDocModVenta, FEIDDocModVenta IS NULL, FEIDDocViaTransp, FEIDDocViaTransp IS NULL, FEIDDocInfoAdicionalDoc, FEIDDocInfoAdicionalDoc IS NULL, FEEMIRUCEmisor, FEEMIRUCEmisor IS NULL, FEEMIRznSoc, FEEMIRznSoc IS NULL, FEEMINomComercial, FEEMINomComercial IS NULL, FEEMIGiroEmis, FEEMIGiroEmis IS NULL, FEEMICorreoEmisor, FEEMICorreoEmisor IS NULL, FEEMIEmiSucursal, FEEMIEmiSucursal IS NULL, FEEMICdgDGISucur, FEEMICdgDGISucur IS NULL, FEEMIDomFiscal, FEEMIDomFiscal IS NULL, FEEMICiudad, FEEMICiudad IS NULL, FEEMIDepartamento, FEEMIDepartamento IS NULL, FEEMIInfoAdicionalEmisor, FEEMIInfoAdicionalEmisor IS NULL, FERECTipoDocRecep, FERECTipoDocRecep IS NULL, FERECCodPaisRecep, FERECCodPaisRecep IS NULL, FERECDocRecep, FERECDocRecep IS NULL, FERECRznSocRecep, FERECRznSocRecep IS NULL, FERECDirRecep, FERECDirRecep IS NULL, FERECCiudadRecep, FERECCiudadRecep IS NULL, FERECDeptoRecep, FERECDeptoRecep IS NULL, FERECPaisRecep, FERECPaisRecep IS NULL, FERECCP, FERECCP IS NULL, FERECInfoAdicional, FERECInfoAdicional IS NULL, FERECLugarDestEnt, FERECLugarDestEnt IS NULL, FERECCompraId, FERECCompraId IS NULL, FETOTTpoMoneda, FETOTTpoMoneda IS NULL, FETOTTpoCambio, FETOTTpoCambio IS NULL, FETOTMntNoGrv, FETOTMntNoGrv IS NULL, FETOTMntExpoyAsim, FETOTMntExpoyAsim IS NULL, FETOTMntImpuestoPerc, FETOTMntImpuestoPerc IS NULL, FETOTMntIVaenSusp, FETOTMntIVaenSusp IS NULL, FETOTMntNetoIvaTasaMin, FETOTMntNetoIvaTasaMin IS NULL, FETOTMntNetoIVATasaBasica, FETOTMntNetoIVATasaBasica IS NULL, FETOTMntNetoIVAOtra, FETOTMntNetoIVAOtra IS NULL, FETOTIVATasaMin, FETOTIVATasaMin IS NULL, FETOTIVATasaBasica, FETOTIVATasaBasica IS NULL, FETOTMntIVATasaMin, FETOTMntIVATasaMin IS NULL, FETOTMntIVATasaBasica, FETOTMntIVATasaBasica IS NULL, FETOTMntIVAOtra, FETOTMntIVAOtra IS NULL, FETOTMntTotal, FETOTMntTotal IS NULL, FETOTMntTotRetenido, FETOTMntTotRetenido IS NULL, FETOTMntTotCredFisc, FETOTMntTotCredFisc IS NULL, FETOTCantLinDet, FETOTCantLinDet IS NULL, FETOTMontoNF, FETOTMontoNF IS NULL, FETOTMntPagar, FETOTMntPagar IS NULL, FECabTmstFirma, FECabTmstFirma IS NULL, FECabEstadoFactura, FECabEstadoFactura IS NULL, FECabAptaResumen, FECabAptaResumen IS NULL, FECabFechaResumen, FECabFechaResumen IS NULL, FECabSuperaTope, FECabSuperaTope IS NULL, FECAEDnro, FECAEDnro IS NULL, FECAEHnro, FECAEHnro IS NULL, FECAENA, FECAENA IS NULL, FECAEFA, FECAEFA IS NULL, FECAEFVD, FECAEFVD IS NULL, FECFRucEmisor, FECFRucEmisor IS NULL, FECFTipoDocMdte, FECFTipoDocMdte IS NULL, FECFPais, FECFPais IS NULL, FECFDocMdte, FECFDocMdte IS NULL, FECFNombreMdte, FECFNombreMdte IS NULL, FEError, FEError IS NULL, FEXMLFirmadoSinSobre, FEXMLFirmadoSinSobre IS NULL, FEXMLFirmadoSinSobreAdenda, FEXMLFirmadoSinSobreAdenda IS NULL, FENroOrdId, FENroOrdId IS NULL, FENroOrdIdEE, FENroOrdIdEE IS NULL, FEAdenda, FEAdenda IS NULL, FECorreoReceptor, FECorreoReceptor IS NULL, FEHash, FEHash IS NULL, FEQRLink, FEQRLink IS NULL, FEEstadoEntreEmpresas, FEEstadoEntreEmpresas IS NULL, FEFacturaEsExterna, FEFacturaEsExterna IS NULL, FECorreoReceptorPDF, FECorreoReceptorPDF IS NULL, FECorreoReceptorPDFEnviado, FECorreoReceptorPDFEnviado IS NULL, FECorreoReceptorMailMensajeID, FECorreoReceptorMailMensajeID IS NULL, FEFacturaIdUnico, FEFacturaIdUnico IS NULL, FEFacturaSincronizada, FEFacturaSincronizada IS NULL, FEFacturaSincornizadaInstalaci, FEFacturaSincornizadaInstalaci IS NULL, FEFinInterfase, FEFinInterfase IS NULL, FEIDUnico, FEIDUnico IS NULL, FERespuestaConfirmada, FERespuestaConfirmada IS NULL, FECompSolucionado, FECompSolucionado IS NULL, FEIDDocOriginalTipoCFE, FEIDDocOriginalTipoCFE IS NULL, FEIDDocOriginalSerie, FEIDDocOriginalSerie IS NULL, FEIDDocOriginalNro, FEIDDocOriginalNro IS NULL, FEQRImage, FEQRImage IS NULL, FEPDF, FEPDF IS NULL FROM FEFactura WHERE EmpresaId = @A1EmpresaId AND FEFechaAlta = @A2FEFechaAlta AND FECabId = @A3FECabId", "@A1EmpresaId", "@A2FEFechaAlta", "@A3FECabId")
+            ,new ForEachCursor("BC000130", "SELECT EmpresaId FROM Empresa WHERE EmpresaId = @A1EmpresaId", "@A1EmpresaId")
+            ,new ForEachCursor("BC000131", "SELECT EmpresaId FROM FEFactura WHERE EmpresaId = @A1EmpresaId AND FEFechaAlta = @A2FEFechaAlta AND FECabId = @A3FECabId", "@A1EmpresaId", "@A2FEFechaAlta", "@A3FECabId")
+            ,new UpdateCursor("BC000132", "INSERT INTO FEFactura (EmpresaId, FEFechaAlta, FECabId, FEIDDocTipoCFE, FEIDDocSerie, FEIDDocNro, FEIDDocFchEmis, FEIDDocTipoTraslado, FEIDDocPeriodoDesde, FEIDDocPeriodoHasta, FEIDDocMntBruto, FEIDDocFmaPago, FEIDDocFchVenc, FEIDDocClauVenta, FEIDDocModVenta, FEIDDocViaTransp, FEIDDocInfoAdicionalDoc, FEEMIRUCEmisor, FEEMIRznSoc, FEEMINomComercial, FEEMIGiroEmis, FEEMICorreoEmisor, FEEMIEmiSucursal, FEEMICdgDGISucur, FEEMIDomFiscal, FEEMICiudad, FEEMIDepartamento, FEEMIInfoAdicionalEmisor, FERECTipoDocRecep, FERECCodPaisRecep, FERECDocRecep, FERECRznSocRecep, FERECDirRecep, FERECCiudadRecep, FERECDeptoRecep, FERECPaisRecep, FERECCP, FERECInfoAdicional, FERECLugarDestEnt, FERECCompraId, FETOTTpoMoneda, FETOTTpoCambio, FETOTMntNoGrv, FETOTMntExpoyAsim, FETOTMntImpuestoPerc, FETOTMntIVaenSusp, FETOTMntNetoIvaTasaMin, FETOTMntNetoIVATasaBasica, FETOTMntNetoIVAOtra, FETOTIVATasaMin, FETOTIVATasaBasica, FETOTMntIVATasaMin, FETOTMntIVATasaBasica, FETOTMntIVAOtra, FETOTMntTotal, FETOTMntTotRetenido, FETOTMntTotCredFisc, FETOTCantLinDet, FETOTMontoNF, FETOTMntPagar, FECabTmstFirma, FECabEstadoFactura, FECabAptaResumen, FECabFechaResumen, FECabSuperaTope, FECAEDnro, FECAEHnro, FECAENA, FECAEFA, FECAEFVD, FECFRucEmisor, FECFTipoDocMdte, FECFPais, FECFDocMdte, FECFNombreMdte, FEError, FEXMLFirmadoSinSobre, FEXMLFirmadoSinSobreAdenda, SobreId, FENroOrdId, SobreEEId, FENroOrdIdEE, FEAdenda, FECorreoReceptor, FEHash, FEQRLink, FEEstadoEntreEmpresas, FEFacturaEsExterna, FEQRImage, FEPDF, FECorreoReceptorPDF, FECorreoReceptorPDFEnviado, FECorreoReceptorMailMensajeID, FEFacturaIdUnico, FEFacturaSincronizada, FEFacturaSincornizadaInstalaci, FEFinInterfase, FEIDUnico, FERespuestaConfirmada, FECompSolucionado, FEIDDocOriginalTipoCFE, FEIDDocOriginalSerie, FEIDDocOriginalNro, FEQRImageName, FEPDFType, FEQRImageType, FEPDFName) VALUES (@A1EmpresaId, @A2FEFechaAlta, @A3FECabId, @A4FEIDDocTipoCFE, @A5FEIDDocSerie, @A6FEIDDocNro, @A7FEIDDocFchEmis, @A8FEIDDocTipoTraslado, @A9FEIDDocPeriodoDesde, @A10FEIDDocPeriodoHasta, @A11FEIDDocMntBruto, @A12FEIDDocFmaPago, @A13FEIDDocFchVenc, @A311FEIDDocClauVenta, @A312FEIDDocModVenta, @A313FEIDDocViaTransp, @A435FEIDDocInfoAdicionalDoc, @A14FEEMIRUCEmisor, @A15FEEMIRznSoc, @A16FEEMINomComercial, @A17FEEMIGiroEmis, @A19FEEMICorreoEmisor, @A20FEEMIEmiSucursal, @A21FEEMICdgDGISucur, @A22FEEMIDomFiscal, @A23FEEMICiudad, @A24FEEMIDepartamento, @A436FEEMIInfoAdicionalEmisor, @A25FERECTipoDocRecep, @A26FERECCodPaisRecep, @A27FERECDocRecep, @A28FERECRznSocRecep, @A29FERECDirRecep, @A30FERECCiudadRecep, @A31FERECDeptoRecep, @A296FERECPaisRecep, @A32FERECCP, @A33FERECInfoAdicional, @A297FERECLugarDestEnt, @A298FERECCompraId, @A34FETOTTpoMoneda, @A35FETOTTpoCambio, @A36FETOTMntNoGrv, @A37FETOTMntExpoyAsim, @A38FETOTMntImpuestoPerc, @A39FETOTMntIVaenSusp, @A40FETOTMntNetoIvaTasaMin, @A41FETOTMntNetoIVATasaBasica, @A42FETOTMntNetoIVAOtra, @A43FETOTIVATasaMin, @A44FETOTIVATasaBasica, @A45FETOTMntIVATasaMin, @A46FETOTMntIVATasaBasica, @A47FETOTMntIVAOtra, @A48FETOTMntTotal, @A49FETOTMntTotRetenido, @A433FETOTMntTotCredFisc, @A50FETOTCantLinDet, @A54FETOTMontoNF, @A55FETOTMntPagar, @A102FECabTmstFirma, @A103FECabEstadoFactura, @A224FECabAptaResumen, @A104FECabFechaResumen, @A225FECabSuperaTope, @A105FECAEDnro, @A106FECAEHnro, @A107FECAENA, @A108FECAEFA, @A109FECAEFVD, @A403FECFRucEmisor, @A404FECFTipoDocMdte, @A405FECFPais, @A406FECFDocMdte, @A407FECFNombreMdte, @A154FEError, @A156FEXMLFirmadoSinSobre, @A209FEXMLFirmadoSinSobreAdenda, @A157SobreId, @A340FENroOrdId, @A236SobreEEId, @A341FENroOrdIdEE, @A179FEAdenda, @A180FECorreoReceptor, @A231FEHash, @A259FEQRLink, @A232FEEstadoEntreEmpresas, @A310FEFacturaEsExterna, @A314FEQRImage, @A420FEPDF, @A426FECorreoReceptorPDF, @A427FECorreoReceptorPDFEnviado, @A428FECorreoReceptorMailMensajeID, @A321FEFacturaIdUnico, @A324FEFacturaSincronizada, @A493FEFacturaSincornizadaInstalaci, @A344FEFinInterfase, @A378FEIDUnico, @A384FERespuestaConfirmada, @A494FECompSolucionado, @A495FEIDDocOriginalTipoCFE, @A496FEIDDocOriginalSerie, @A497FEIDDocOriginalNro, @A315FEQRImageName, @A422FEPDFType, @A316FEQRImageType, @A421FEPDFName)",
+                "@A1EmpresaId", "@A2FEFechaAlta", "@A3FECabId", "@A4FEIDDocTipoCFE?", "@A5FEIDDocSerie?", "@A6FEIDDocNro?", "@A7FEIDDocFchEmis?", "@A8FEIDDocTipoTraslado?", "@A9FEIDDocPeriodoDesde?",
+                "@A10FEIDDocPeriodoHasta?", "@A11FEIDDocMntBruto?", "@A12FEIDDocFmaPago?", "@A13FEIDDocFchVenc?", "@A311FEIDDocClauVenta?", "@A312FEIDDocModVenta?",
+                "@A313FEIDDocViaTransp?", "@A435FEIDDocInfoAdicionalDoc?", "@A14FEEMIRUCEmisor?", "@A15FEEMIRznSoc?", "@A16FEEMINomComercial?", "@A17FEEMIGiroEmis?",
+                "@A19FEEMICorreoEmisor?", "@A20FEEMIEmiSucursal?", "@A21FEEMICdgDGISucur?", "@A22FEEMIDomFiscal?", "@A23FEEMICiudad?", "@A24FEEMIDepartamento?",
+                "@A436FEEMIInfoAdicionalEmisor?", "@A25FERECTipoDocRecep?", "@A26FERECCodPaisRecep?", "@A27FERECDocRecep?", "@A28FERECRznSocRecep?", "@A29FERECDirRecep?",
+                "@A30FERECCiudadRecep?", "@A31FERECDeptoRecep?", "@A296FERECPaisRecep?", "@A32FERECCP?", "@A33FERECInfoAdicional?", "@A297FERECLugarDestEnt?",
+                "@A298FERECCompraId?", "@A34FETOTTpoMoneda?", "@A35FETOTTpoCambio?", "@A36FETOTMntNoGrv?", "@A37FETOTMntExpoyAsim?", "@A38FETOTMntImpuestoPerc?",
+                "@A39FETOTMntIVaenSusp?", "@A40FETOTMntNetoIvaTasaMin?", "@A41FETOTMntNetoIVATasaBasica?", "@A42FETOTMntNetoIVAOtra?", "@A43FETOTIVATasaMin?", "@A44FETOTIVATasaBasica?",
+                "@A45FETOTMntIVATasaMin?", "@A46FETOTMntIVATasaBasica?", "@A47FETOTMntIVAOtra?", "@A48FETOTMntTotal?", "@A49FETOTMntTotRetenido?", "@A433FETOTMntTotCredFisc?",
+                "@A50FETOTCantLinDet?", "@A54FETOTMontoNF?", "@A55FETOTMntPagar?", "@A102FECabTmstFirma?", "@A103FECabEstadoFactura?", "@A224FECabAptaResumen?",
+                "@A104FECabFechaResumen?", "@A225FECabSuperaTope?", "@A105FECAEDnro?", "@A106FECAEHnro?", "@A107FECAENA?", "@A108FECAEFA?",
+                "@A109FECAEFVD?", "@A403FECFRucEmisor?", "@A404FECFTipoDocMdte?", "@A405FECFPais?", "@A406FECFDocMdte?", "@A407FECFNombreMdte?",
+                "@A154FEError?", "@A156FEXMLFirmadoSinSobre?", "@A209FEXMLFirmadoSinSobreAdenda?", "@A157SobreId?", "@A340FENroOrdId?", "@A236SobreEEId?",
+                "@A341FENroOrdIdEE?", "@A179FEAdenda?", "@A180FECorreoReceptor?", "@A231FEHash?", "@A259FEQRLink?", "@A232FEEstadoEntreEmpresas?",
+                "@A310FEFacturaEsExterna?", "@A314FEQRImage?", "@A420FEPDF?", "@A426FECorreoReceptorPDF?", "@A427FECorreoReceptorPDFEnviado?", "@A428FECorreoReceptorMailMensajeID?",
+                "@A321FEFacturaIdUnico?", "@A324FEFacturaSincronizada?", "@A493FEFacturaSincornizadaInstalaci?", "@A344FEFinInterfase?", "@A378FEIDUnico?", "@A384FERespuestaConfirmada?",
+                "@A494FECompSolucionado?", "@A495FEIDDocOriginalTipoCFE?", "@A496FEIDDocOriginalSerie?", "@A497FEIDDocOriginalNro?", "@A315FEQRImageName?", "@A422FEPDFType?",
+                "@A316FEQRImageType?", "@A421FEPDFName?")
+            ,new UpdateCursor("BC000133", "UPDATE FEFactura SET FEIDDocTipoCFE=@A4FEIDDocTipoCFE, FEIDDocSerie=@A5FEIDDocSerie, FEIDDocNro=@A6FEIDDocNro, FEIDDocFchEmis=@A7FEIDDocFchEmis, FEIDDocTipoTraslado=@A8FEIDDocTipoTraslado, FEIDDocPeriodoDesde=@A9FEIDDocPeriodoDesde, FEIDDocPeriodoHasta=@A10FEIDDocPeriodoHasta, FEIDDocMntBruto=@A11FEIDDocMntBruto, FEIDDocFmaPago=@A12FEIDDocFmaPago, FEIDDocFchVenc=@A13FEIDDocFchVenc, FEIDDocClauVenta=@A311FEIDDocClauVenta, FEIDDocModVenta=@A312FEIDDocModVenta, FEIDDocViaTransp=@A313FEIDDocViaTransp, FEIDDocInfoAdicionalDoc=@A435FEIDDocInfoAdicionalDoc, FEEMIRUCEmisor=@A14FEEMIRUCEmisor, FEEMIRznSoc=@A15FEEMIRznSoc, FEEMINomComercial=@A16FEEMINomComercial, FEEMIGiroEmis=@A17FEEMIGiroEmis, FEEMICorreoEmisor=@A19FEEMICorreoEmisor, FEEMIEmiSucursal=@A20FEEMIEmiSucursal, FEEMICdgDGISucur=@A21FEEMICdgDGISucur, FEEMIDomFiscal=@A22FEEMIDomFiscal, FEEMICiudad=@A23FEEMICiudad, FEEMIDepartamento=@A24FEEMIDepartamento, FEEMIInfoAdicionalEmisor=@A436FEEMIInfoAdicionalEmisor, FERECTipoDocRecep=@A25FERECTipoDocRecep, FERECCodPaisRecep=@A26FERECCodPaisRecep, FERECDocRecep=@A27FERECDocRecep, FERECRznSocRecep=@A28FERECRznSocRecep, FERECDirRecep=@A29FERECDirRecep, FERECCiudadRecep=@A30FERECCiudadRecep, FERECDeptoRecep=@A31FERECDeptoRecep, FERECPaisRecep=@A296FERECPaisRecep, FERECCP=@A32FERECCP, FERECInfoAdicional=@A33FERECInfoAdicional, FERECLugarDestEnt=@A297FERECLugarDestEnt, FERECCompraId=@A298FERECCompraId, FETOTTpoMoneda=@A34FETOTTpoMoneda, FETOTTpoCambio=@A35FETOTTpoCambio, FETOTMntNoGrv=@A36FETOTMntNoGrv, FETOTMntExpoyAsim=@A37FETOTMntExpoyAsim, FETOTMntImpuestoPerc=@A38FETOTMntImpuestoPerc, FETOTMntIVaenSusp=@A39FETOTMntIVaenSusp, FETOTMntNetoIvaTasaMin=@A40FETOTMntNetoIvaTasaMin, FETOTMntNetoIVATasaBasica=@A41FETOTMntNetoIVATasaBasica, FETOTMntNetoIVAOtra=@A42FETOTMntNetoIVAOtra, FETOTIVATasaMin=@A43FETOTIVATasaMin, FETOTIVATasaBasica=@A44FETOTIVATasaBasica, FETOTMntIVATasaMin=@A45FETOTMntIVATasaMin, FETOTMntIVATasaBasica=@A46FETOTMntIVATasaBasica, FETOTMntIVAOtra=@A47FETOTMntIVAOtra, FETOTMntTotal=@A48FETOTMntTotal, FETOTMntTotRetenido=@A49FETOTMntTotRetenido, FETOTMntTotCredFisc=@A433FETOTMntTotCredFisc, FETOTCantLinDet=@A50FETOTCantLinDet, FETOTMontoNF=@A54FETOTMontoNF, FETOTMntPagar=@A55FETOTMntPagar, FECabTmstFirma=@A102FECabTmstFirma, FECabEstadoFactura=@A103FECabEstadoFactura, FECabAptaResumen=@A224FECabAptaResumen, FECabFechaResumen=@A104FECabFechaResumen, FECabSuperaTope=@A225FECabSuperaTope, FECAEDnro=@A105FECAEDnro, FECAEHnro=@A106FECAEHnro, FECAENA=@A107FECAENA, FECAEFA=@A108FECAEFA, FECAEFVD=@A109FECAEFVD, FECFRucEmisor=@A403FECFRucEmisor, FECFTipoDocMdte=@A404FECFTipoDocMdte, FECFPais=@A405FECFPais, FECFDocMdte=@A406FECFDocMdte, FECFNombreMdte=@A407FECFNombreMdte, FEError=@A154FEError, FEXMLFirmadoSinSobre=@A156FEXMLFirmadoSinSobre, FEXMLFirmadoSinSobreAdenda=@A209FEXMLFirmadoSinSobreAdenda, SobreId=@A157SobreId, FENroOrdId=@A340FENroOrdId, SobreEEId=@A236SobreEEId, FENroOrdIdEE=@A341FENroOrdIdEE, FEAdenda=@A179FEAdenda, FECorreoReceptor=@A180FECorreoReceptor, FEHash=@A231FEHash, FEQRLink=@A259FEQRLink, FEEstadoEntreEmpresas=@A232FEEstadoEntreEmpresas, FEFacturaEsExterna=@A310FEFacturaEsExterna, FEQRImage=@A314FEQRImage, FEPDF=@A420FEPDF, FECorreoReceptorPDF=@A426FECorreoReceptorPDF, FECorreoReceptorPDFEnviado=@A427FECorreoReceptorPDFEnviado, FECorreoReceptorMailMensajeID=@A428FECorreoReceptorMailMensajeID, FEFacturaIdUnico=@A321FEFacturaIdUnico, FEFacturaSincronizada=@A324FEFacturaSincronizada, FEFacturaSincornizadaInstalaci=@A493FEFacturaSincornizadaInstalaci, FEFinInterfase=@A344FEFinInterfase, FEIDUnico=@A378FEIDUnico, FERespuestaConfirmada=@A384FERespuestaConfirmada, FECompSolucionado=@A494FECompSolucionado, FEIDDocOriginalTipoCFE=@A495FEIDDocOriginalTipoCFE, FEIDDocOriginalSerie=@A496FEIDDocOriginalSerie, FEIDDocOriginalNro=@A497FEIDDocOriginalNro, FEQRImageName=@A315FEQRImageName, FEPDFType=@A422FEPDFType, FEQRImageType=@A316FEQRImageType, FEPDFName=@A421FEPDFName WHERE EmpresaId = @A1EmpresaId AND FEFechaAlta = @A2FEFechaAlta AND FECabId = @A3FECabId",
+                "@A4FEIDDocTipoCFE?", "@A5FEIDDocSerie?", "@A6FEIDDocNro?", "@A7FEIDDocFchEmis?", "@A8FEIDDocTipoTraslado?", "@A9FEIDDocPeriodoDesde?",
+                "@A10FEIDDocPeriodoHasta?", "@A11FEIDDocMntBruto?", "@A12FEIDDocFmaPago?", "@A13FEIDDocFchVenc?", "@A311FEIDDocClauVenta?", "@A312FEIDDocModVenta?",
+                "@A313FEIDDocViaTransp?", "@A435FEIDDocInfoAdicionalDoc?", "@A14FEEMIRUCEmisor?", "@A15FEEMIRznSoc?", "@A16FEEMINomComercial?", "@A17FEEMIGiroEmis?",
+                "@A19FEEMICorreoEmisor?", "@A20FEEMIEmiSucursal?", "@A21FEEMICdgDGISucur?", "@A22FEEMIDomFiscal?", "@A23FEEMICiudad?", "@A24FEEMIDepartamento?",
+                "@A436FEEMIInfoAdicionalEmisor?", "@A25FERECTipoDocRecep?", "@A26FERECCodPaisRecep?", "@A27FERECDocRecep?", "@A28FERECRznSocRecep?", "@A29FERECDirRecep?",
+                "@A30FERECCiudadRecep?", "@A31FERECDeptoRecep?", "@A296FERECPaisRecep?", "@A32FERECCP?", "@A33FERECInfoAdicional?", "@A297FERECLugarDestEnt?",
+                "@A298FERECCompraId?", "@A34FETOTTpoMoneda?", "@A35FETOTTpoCambio?", "@A36FETOTMntNoGrv?", "@A37FETOTMntExpoyAsim?", "@A38FETOTMntImpuestoPerc?",
+                "@A39FETOTMntIVaenSusp?", "@A40FETOTMntNetoIvaTasaMin?", "@A41FETOTMntNetoIVATasaBasica?", "@A42FETOTMntNetoIVAOtra?", "@A43FETOTIVATasaMin?", "@A44FETOTIVATasaBasica?",
+                "@A45FETOTMntIVATasaMin?", "@A46FETOTMntIVATasaBasica?", "@A47FETOTMntIVAOtra?", "@A48FETOTMntTotal?", "@A49FETOTMntTotRetenido?", "@A433FETOTMntTotCredFisc?",
+                "@A50FETOTCantLinDet?", "@A54FETOTMontoNF?", "@A55FETOTMntPagar?", "@A102FECabTmstFirma?", "@A103FECabEstadoFactura?", "@A224FECabAptaResumen?",
+                "@A104FECabFechaResumen?", "@A225FECabSuperaTope?", "@A105FECAEDnro?", "@A106FECAEHnro?", "@A107FECAENA?", "@A108FECAEFA?",
+                "@A109FECAEFVD?", "@A403FECFRucEmisor?", "@A404FECFTipoDocMdte?", "@A405FECFPais?", "@A406FECFDocMdte?", "@A407FECFNombreMdte?",
+                "@A154FEError?", "@A156FEXMLFirmadoSinSobre?", "@A209FEXMLFirmadoSinSobreAdenda?", "@A157SobreId?", "@A340FENroOrdId?", "@A236SobreEEId?",
+                "@A341FENroOrdIdEE?", "@A179FEAdenda?", "@A180FECorreoReceptor?", "@A231FEHash?", "@A259FEQRLink?", "@A232FEEstadoEntreEmpresas?",
+                "@A310FEFacturaEsExterna?", "@A314FEQRImage?", "@A420FEPDF?", "@A426FECorreoReceptorPDF?", "@A427FECorreoReceptorPDFEnviado?", "@A428FECorreoReceptorMailMensajeID?",
+                "@A321FEFacturaIdUnico?", "@A324FEFacturaSincronizada?", "@A493FEFacturaSincornizadaInstalaci?", "@A344FEFinInterfase?", "@A378FEIDUnico?", "@A384FERespuestaConfirmada?",
+                "@A494FECompSolucionado?", "@A495FEIDDocOriginalTipoCFE?", "@A496FEIDDocOriginalSerie?", "@A497FEIDDocOriginalNro?", "@A315FEQRImageName?", "@A422FEPDFType?",
+                "@A316FEQRImageType?", "@A421FEPDFName?", "@A1EmpresaId", "@A2FEFechaAlta", "@A3FECabId")
+            ,new UpdateCursor("BC000134", "DELETE FROM FEFactura WHERE EmpresaId = @A1EmpresaId AND FEFechaAlta = @A2FEFechaAlta AND FECabId = @A3FECabId", "@A1EmpresaId", "@A2FEFechaAlta", "@A3FECabId")
          };
       }
    }
