@@ -513,9 +513,21 @@ namespace GeneXus.Programs
 
    public class prcdamecae__default : DataStoreHelperBase, IDataStoreHelper
    {
+      const string CAESKey = " WHERE EmpresaId = @EmpresaId AND CAERucE = @CAERucE AND CAETCFE = @CAETCFE AND CAESerie = @CAESerie AND CAEDNro = @CAEDNro";
+
       public ICursor[] getCursors( )
       {
          return new ICursor[] {
+             new ForEachCursor("P000H2", "SELECT CAEHNro, CAEUAS, CAEFVD, CAEFA, CAETCFE, EmpresaId, CAERucE, CAEDNro, CAENA, CAESerie FROM CAES WHERE EmpresaId = @AV21empresaID AND CAETCFE = @AV17CAETCFE AND CAEFA <= CAST(@AV23FechaFirma AS date) AND CAEFVD >= CAST(@AV23FechaFirma AS date) AND COALESCE(CAEUAS, 0) < CAEHNro ORDER BY CAEFA, CAEDNro, CAESerie", "@AV21empresaID", "@AV17CAETCFE", "@AV23FechaFirma")
+            ,new UpdateCursor("P000H3", "UPDATE CAES SET CAEUAS = @CAEUAS" + CAESKey, "@CAEUAS", "@EmpresaId", "@CAERucE", "@CAETCFE", "@CAESerie", "@CAEDNro")
+            ,null
+            ,new ForEachCursor("P000H5", "SELECT EmpresaId, EmpresaInstalacionID FROM Empresa WHERE EmpresaId = @AV21empresaID", "@AV21empresaID")
+            ,new ForEachCursor("P000H6", "SELECT T1.EmpresaId, T1.CAEEmpresaInstalacionId, T1.CAETCFE, T2.CAEHNro, T2.CAEUAS, T2.CAEFVD, T2.CAEFA, T1.CAERucE, T1.CAEDNro, T2.CAENA, T1.CAESerie, T1.CAEInstalacionUAS, T1.CAEInstalacionDNumero, T1.CAEInstalacionSincronizado, T1.CAEInstalacionSincronizado IS NULL, T1.CAEAsignID FROM CAESCAESAsignados T1 JOIN CAES T2 ON T2.EmpresaId = T1.EmpresaId AND T2.CAERucE = T1.CAERucE AND T2.CAETCFE = T1.CAETCFE AND T2.CAESerie = T1.CAESerie AND T2.CAEDNro = T1.CAEDNro WHERE T1.EmpresaId = @AV21empresaID AND T1.CAETCFE = @AV17CAETCFE AND T1.CAEEmpresaInstalacionId = @AV25InstalacionId AND T2.CAEFA <= CAST(@AV23FechaFirma AS date) AND T2.CAEFVD >= CAST(@AV23FechaFirma AS date) AND COALESCE(T1.CAEInstalacionUAS, 0) < T2.CAEHNro ORDER BY T2.CAEFA, T1.CAEDNro, T1.CAESerie, T1.CAEAsignID", "@AV21empresaID", "@AV17CAETCFE", "@AV25InstalacionId", "@AV23FechaFirma")
+            ,new UpdateCursor("P000H7", "UPDATE CAESCAESAsignados SET CAEInstalacionUAS = @CAEInstalacionUAS, CAEInstalacionSincronizado = @CAEInstalacionSincronizado" + CAESKey + " AND CAEAsignID = @CAEAsignID", "@CAEInstalacionUAS", "@CAEInstalacionSincronizado?", "@EmpresaId", "@CAERucE", "@CAETCFE", "@CAESerie", "@CAEDNro", "@CAEAsignID")
+            ,null
+            ,new ForEachCursor("P000H9", "SELECT CAEDNro, CAESerie, CAETCFE, CAERucE, EmpresaId, CAESincronizado, CAESincronizado IS NULL FROM CAES WHERE EmpresaId = @AV21empresaID AND CAERucE = @AV15CAERUCE AND CAETCFE = @AV17CAETCFE AND CAESerie = @AV19FEIDDOCSerie AND CAEDNro = @AV10CAEDNro", "@AV21empresaID", "@AV15CAERUCE", "@AV17CAETCFE", "@AV19FEIDDOCSerie", "@AV10CAEDNro")
+            ,new UpdateCursor("P000H10", "UPDATE CAES SET CAESincronizado = @CAESincronizado" + CAESKey, "@CAESincronizado?", "@EmpresaId", "@CAERucE", "@CAETCFE", "@CAESerie", "@CAEDNro")
+            ,new UpdateCursor("P000H11", "INSERT INTO CAESCAESUtilizados (EmpresaId, CAERucE, CAETCFE, CAESerie, CAEDNro, CAEUtilizadoFecha, CAEUtilizadoNro, CAEUtilizadoEstado, CAEUtilizadoSincronizado) VALUES (@EmpresaId, @CAERucE, @CAETCFE, @CAESerie, @CAEDNro, @CAEUtilizadoFecha, @CAEUtilizadoNro, @CAEUtilizadoEstado, @CAEUtilizadoSincronizado)", "@EmpresaId", "@CAERucE", "@CAETCFE", "@CAESerie", "@CAEDNro", "@CAEUtilizadoFecha", "@CAEUtilizadoNro", "@CAEUtilizadoEstado", "@CAEUtilizadoSincronizado?")
          };
       }
    }
