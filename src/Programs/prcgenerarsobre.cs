@@ -530,9 +530,50 @@ namespace GeneXus.Programs
 
    public class prcgenerarsobre__default : DataStoreHelperBase, IDataStoreHelper
    {
+      const string P00082 = "SELECT FEFacturaEsExterna, FEFacturaEsExterna IS NULL, FECabEstadoFactura, FECabEstadoFactura IS NULL, FECabId, FEFechaAlta, EmpresaId, FEEMIRUCEmisor, FEEMIRUCEmisor IS NULL, FECabTmstFirma, FECabTmstFirma IS NULL, FEXMLFirmadoSinSobre, FEXMLFirmadoSinSobre IS NULL, SobreId, SobreId IS NULL, FENroOrdId, FENroOrdId IS NULL, FEError, FEError IS NULL FROM FEFactura";
+      const string P00088 = "SELECT FEFacturaEsExterna, FEFacturaEsExterna IS NULL, FECabEstadoFactura, FECabEstadoFactura IS NULL, FECabId, FEFechaAlta, EmpresaId FROM FEFactura";
+      const string P00083 = "UPDATE FEFactura SET FECabEstadoFactura=@FECabEstadoFactura, SobreId=@SobreId, FENroOrdId=@FENroOrdId, FEError=@FEError  WHERE EmpresaId = @EmpresaId AND FEFechaAlta = @FEFechaAlta AND FECabId = @FECabId";
+
+      protected string conditional_P00082( string scmdbuf ,
+                                           DateTime AV12FEFechaAlta ,
+                                           long AV13FECabId )
+      {
+         scmdbuf += " WHERE (EmpresaId = @AV8EmpresaId) and (FECabEstadoFactura = 'FI') and (FEFacturaEsExterna = 0)";
+         if ( ! (DateTime.MinValue==AV12FEFechaAlta) )
+         {
+            scmdbuf += " and (FEFechaAlta = @AV12FEFechaAlta)";
+         }
+         if ( ! (0==AV13FECabId) )
+         {
+            scmdbuf += " and (FECabId = @AV13FECabId)";
+         }
+         return scmdbuf + " ORDER BY EmpresaId, FEFechaAlta, FECabId";
+      }
+
+      public override string getDynamicStatement( int cursor ,
+                                                  Object[] dynConstraints )
+      {
+         switch ( cursor )
+         {
+               case 0 :
+                     return conditional_P00082(P00082, (DateTime)dynConstraints[0] , (long)dynConstraints[1] );
+               case 6 :
+                     return conditional_P00082(P00088, (DateTime)dynConstraints[0] , (long)dynConstraints[1] );
+         }
+         return base.getDynamicStatement(cursor, dynConstraints);
+      }
+
       public ICursor[] getCursors( )
       {
          return new ICursor[] {
+             new ForEachCursor("P00082", P00082, "@AV8EmpresaId", "@AV12FEFechaAlta", "@AV13FECabId")
+            ,new UpdateCursor("P00083", P00083, "@FECabEstadoFactura?", "@SobreId?", "@FENroOrdId?", "@FEError?", "@EmpresaId", "@FEFechaAlta", "@FECabId")
+            ,new UpdateCursor("P00084", P00083, "@FECabEstadoFactura?", "@SobreId?", "@FENroOrdId?", "@FEError?", "@EmpresaId", "@FEFechaAlta", "@FECabId")
+            ,new UpdateCursor("P00085", P00083, "@FECabEstadoFactura?", "@SobreId?", "@FENroOrdId?", "@FEError?", "@EmpresaId", "@FEFechaAlta", "@FECabId")
+            ,new ForEachCursor("P00086", "SELECT SobreId, EmpresaId, SobreFechaHora, SobreFecha, SobreXMLGenerado, SobreConsultaParm, SobreConsultaFechaHora, SobreConsultaRealizada, SobreEnviado, SobreEstado FROM Sobre WHERE EmpresaId = @AV8EmpresaId and SobreId = @AV14sobreId ORDER BY EmpresaId, SobreId", "@AV8EmpresaId", "@AV14sobreId")
+            ,new UpdateCursor("P00087", "UPDATE Sobre SET SobreFechaHora=@SobreFechaHora, SobreFecha=@SobreFecha, SobreXMLGenerado=@SobreXMLGenerado, SobreConsultaParm=@SobreConsultaParm, SobreConsultaFechaHora=@SobreConsultaFechaHora, SobreConsultaRealizada=@SobreConsultaRealizada, SobreEnviado=@SobreEnviado, SobreEstado=@SobreEstado  WHERE EmpresaId = @EmpresaId AND SobreId = @SobreId", "@SobreFechaHora", "@SobreFecha", "@SobreXMLGenerado", "@SobreConsultaParm", "@SobreConsultaFechaHora", "@SobreConsultaRealizada", "@SobreEnviado", "@SobreEstado", "@EmpresaId", "@SobreId?")
+            ,new ForEachCursor("P00088", P00088, "@AV8EmpresaId", "@AV12FEFechaAlta", "@AV13FECabId")
+            ,new UpdateCursor("P00089", "INSERT INTO Sobre(EmpresaId, SobreId) VALUES(@EmpresaId, @SobreId)", "@EmpresaId", "@SobreId?")
          };
       }
    }
