@@ -704,9 +704,52 @@ namespace GeneXus.Programs
 
 	public class prcgenerarsobreee__default : DataStoreHelperBase, IDataStoreHelper
 	{
+		const string P001S2 = "SELECT FEFacturaEsExterna, FEFacturaEsExterna IS NULL, FEEstadoEntreEmpresas, FEEstadoEntreEmpresas IS NULL, FECabId, FEFechaAlta, EmpresaId, FEEMICorreoEmisor, FEEMICorreoEmisor IS NULL, FECorreoReceptor, FECorreoReceptor IS NULL, FEEMIRUCEmisor, FEEMIRUCEmisor IS NULL, FECabTmstFirma, FECabTmstFirma IS NULL, FEAdenda, FEAdenda IS NULL, FEXMLFirmadoSinSobre, FEXMLFirmadoSinSobre IS NULL, FEXMLFirmadoSinSobreAdenda, FEXMLFirmadoSinSobreAdenda IS NULL, SobreEEId, SobreEEId IS NULL, FENroOrdIdEE, FENroOrdIdEE IS NULL, FERECDocRecep, FERECDocRecep IS NULL FROM FEFactura";
+		const string P001S9 = "SELECT FEFacturaEsExterna, FEFacturaEsExterna IS NULL, FEEstadoEntreEmpresas, FEEstadoEntreEmpresas IS NULL, FECabId, FEFechaAlta, EmpresaId, FERECDocRecep, FERECDocRecep IS NULL FROM FEFactura";
+		const string P001S3 = "UPDATE FEFactura SET FEEstadoEntreEmpresas=@FEEstadoEntreEmpresas, FEXMLFirmadoSinSobreAdenda=@FEXMLFirmadoSinSobreAdenda, SobreEEId=@SobreEEId, FENroOrdIdEE=@FENroOrdIdEE  WHERE EmpresaId = @EmpresaId AND FEFechaAlta = @FEFechaAlta AND FECabId = @FECabId";
+		static readonly string[] P001S3Parms = {"@FEEstadoEntreEmpresas?", "@FEXMLFirmadoSinSobreAdenda?", "@SobreEEId?", "@FENroOrdIdEE?", "@EmpresaId", "@FEFechaAlta", "@FECabId"};
+
+		protected string conditional_P001S2( string scmdbuf ,
+		                                     DateTime AV10FEFechaAlta ,
+		                                     long AV11FECabId )
+		{
+			scmdbuf += " WHERE (EmpresaId = @AV8EmpresaId) and (FEEstadoEntreEmpresas = 'FI') and (FEFacturaEsExterna = 0)";
+			if ( ! (DateTime.MinValue==AV10FEFechaAlta) )
+			{
+				scmdbuf += " and (FEFechaAlta = @AV10FEFechaAlta)";
+			}
+			if ( ! (0==AV11FECabId) )
+			{
+				scmdbuf += " and (FECabId = @AV11FECabId)";
+			}
+			return scmdbuf + " ORDER BY EmpresaId, FERECDocRecep, FEFechaAlta, FECabId";
+		}
+
+		public override string getDynamicStatement( int cursor ,
+		                                            Object[] dynConstraints )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					return conditional_P001S2(P001S2, (DateTime)dynConstraints[0] , (long)dynConstraints[1] );
+				case 7 :
+					return conditional_P001S2(P001S9, (DateTime)dynConstraints[0] , (long)dynConstraints[1] );
+			}
+			return base.getDynamicStatement(cursor, dynConstraints);
+		}
+
 		public ICursor[] getCursors( )
 		{
 			return new ICursor[] {
+				new ForEachCursor("P001S2", P001S2, "@AV8EmpresaId", "@AV10FEFechaAlta", "@AV11FECabId")
+				,new UpdateCursor("P001S3", P001S3, P001S3Parms)
+				,new UpdateCursor("P001S4", P001S3, P001S3Parms)
+				,new UpdateCursor("P001S5", P001S3, P001S3Parms)
+				,new UpdateCursor("P001S6", P001S3, P001S3Parms)
+				,new ForEachCursor("P001S7", "SELECT SobreEEId, EmpresaId, SobreEEIdEmisor, SobreEEIdEmisor IS NULL, SobreEEFechaHora, SobreEEFechaHora IS NULL, SobreEEFecha, SobreEEFecha IS NULL, SobreEEXMLGenerado, SobreEEXMLGenerado IS NULL, SobreEEIdReceptor, SobreEEIdReceptor IS NULL, SobreEEEnviado, SobreEEEnviado IS NULL, SobreEECantCFE, SobreEECantCFE IS NULL, SobreEEEstado, SobreEEEstado IS NULL, SobreEEACKSobreRecGen, SobreEEACKSobreRecGen IS NULL, SobreEEACKCFERecGen, SobreEEACKCFERecGen IS NULL, SobreEEACKSobre, SobreEEACKSobre IS NULL, SobreEEACKCFE, SobreEEACKCFE IS NULL, SobreEECorreoOrigen, SobreEECorreoOrigen IS NULL, SobreEECorreoDestinatario, SobreEECorreoDestinatario IS NULL, SobreEERUTEmisor, SobreEERUTEmisor IS NULL, SobreEERUTReceptor, SobreEERUTReceptor IS NULL, SobreeEENomArch, SobreeEENomArch IS NULL FROM SobreEE WHERE EmpresaId = @AV8EmpresaId and SobreEEId = @AV24SobreEEId ORDER BY EmpresaId, SobreEEId", "@AV8EmpresaId", "@AV24SobreEEId")
+				,new UpdateCursor("P001S8", "UPDATE SobreEE SET SobreEEIdEmisor=@SobreEEIdEmisor, SobreEEFechaHora=@SobreEEFechaHora, SobreEEFecha=@SobreEEFecha, SobreEEXMLGenerado=@SobreEEXMLGenerado, SobreEEIdReceptor=@SobreEEIdReceptor, SobreEEEnviado=@SobreEEEnviado, SobreEECantCFE=@SobreEECantCFE, SobreEEEstado=@SobreEEEstado, SobreEEACKSobreRecGen=@SobreEEACKSobreRecGen, SobreEEACKCFERecGen=@SobreEEACKCFERecGen, SobreEEACKSobre=@SobreEEACKSobre, SobreEEACKCFE=@SobreEEACKCFE, SobreEECorreoOrigen=@SobreEECorreoOrigen, SobreEECorreoDestinatario=@SobreEECorreoDestinatario, SobreEERUTEmisor=@SobreEERUTEmisor, SobreEERUTReceptor=@SobreEERUTReceptor, SobreeEENomArch=@SobreeEENomArch  WHERE EmpresaId = @EmpresaId AND SobreEEId = @SobreEEId", "@SobreEEIdEmisor?", "@SobreEEFechaHora?", "@SobreEEFecha?", "@SobreEEXMLGenerado?", "@SobreEEIdReceptor?", "@SobreEEEnviado?", "@SobreEECantCFE?", "@SobreEEEstado?", "@SobreEEACKSobreRecGen?", "@SobreEEACKCFERecGen?", "@SobreEEACKSobre?", "@SobreEEACKCFE?", "@SobreEECorreoOrigen?", "@SobreEECorreoDestinatario?", "@SobreEERUTEmisor?", "@SobreEERUTReceptor?", "@SobreeEENomArch?", "@EmpresaId", "@SobreEEId?")
+				,new ForEachCursor("P001S9", P001S9, "@AV8EmpresaId", "@AV10FEFechaAlta", "@AV11FECabId")
+				,new UpdateCursor("P001S10", "INSERT INTO SobreEE(EmpresaId, SobreEEId) VALUES(@EmpresaId, @SobreEEId)", "@EmpresaId", "@SobreEEId?")
 			};
 		}
 	}

@@ -21,8 +21,27 @@ namespace GeneXus.Programs
       public void execute( DateTime aP0_Fecha ,
                            out string aP1_FechaStr )
       {
-         aP1_FechaStr = "";
+         this.AV8Fecha = aP0_Fecha;
+         this.AV9FechaStr = "" ;
+         initialize();
+         executePrivate();
+         aP1_FechaStr=this.AV9FechaStr;
       }
+
+      void executePrivate( )
+      {
+         /* yyyymmdd */
+         AV9FechaStr = AV8Fecha.ToString( "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture);
+         cleanup();
+      }
+
+      public void cleanup( )
+      {
+         exitApplication();
+      }
+
+      private DateTime AV8Fecha ;
+      private string AV9FechaStr ;
    }
 
 }
