@@ -48,7 +48,7 @@ namespace FacturaElectronica.Tests
          AddCfe(1, 4, "210000000099");
          AddCfe(1, 5, "210000000088", null, "PS");
          AddCfe(1, 6, "210000000088", null, "FI", 1);
-         Generar(1, DateTime.MinValue, 0);
+         Assert.Equal(2L, Generar(1, DateTime.MinValue, 0));
          string hoy = DateTime.Today.ToString("yyyyMMdd");
          foreach ( var sobre in new[] { new { Id = 1, Rut = "210000000088", Cfes = "1,3" }, new { Id = 2, Rut = "210000000099", Cfes = "2,4" } } )
          {

@@ -323,6 +323,8 @@ namespace GeneXus.Programs
 					A27FERECDocRecep = P001S9_A27FERECDocRecep[0];
 					n27FERECDocRecep = P001S9_n27FERECDocRecep[0];
 					new prcgenerarsobreee(context ).execute(  AV8EmpresaId,  AV10FEFechaAlta,  AV11FECabId, out  AV24SobreEEId) ;
+					/* One call packs all that is left; another call would find nothing and answer SobreEEId 0. */
+					break;
 					pr_default.readNext(7);
 				}
 				pr_default.close(7);
