@@ -71,27 +71,18 @@ namespace GeneXus.Programs
          }
          if ( StringUtil.StrCmp(AV22errorMsg, "") != 0 )
          {
-            /* Setting an SDT member leaves its null flag (_N), which the business component writes: cleared by hand */
             AV11FacturaElectronica.gxTpr_Feerror = AV22errorMsg;
-            AV11FacturaElectronica.gxTpr_Feerror_N = 0;
             AV11FacturaElectronica.Save();
             cleanup();
             if (true) return;
          }
          AV11FacturaElectronica.gxTpr_Feiddocserie = AV19Serie;
-         AV11FacturaElectronica.gxTpr_Feiddocserie_N = 0;
          AV11FacturaElectronica.gxTpr_Feiddocnro = AV20Nro;
-         AV11FacturaElectronica.gxTpr_Feiddocnro_N = 0;
          AV11FacturaElectronica.gxTpr_Fecaednro = AV16CAEDNro;
-         AV11FacturaElectronica.gxTpr_Fecaednro_N = 0;
          AV11FacturaElectronica.gxTpr_Fecaehnro = AV17CAEHNro;
-         AV11FacturaElectronica.gxTpr_Fecaehnro_N = 0;
          AV11FacturaElectronica.gxTpr_Fecaena = AV18CAENA;
-         AV11FacturaElectronica.gxTpr_Fecaena_N = 0;
          AV11FacturaElectronica.gxTpr_Fecaefa = AV14CAEFA;
-         AV11FacturaElectronica.gxTpr_Fecaefa_N = 0;
          AV11FacturaElectronica.gxTpr_Fecaefvd = AV15CAEFVD;
-         AV11FacturaElectronica.gxTpr_Fecaefvd_N = 0;
          /* Serie, number, TmstFirma and CAEData into the CFE */
          AV24XMLDoc = new XmlDocument();
          AV24XMLDoc.PreserveWhitespace = true;
@@ -122,24 +113,17 @@ namespace GeneXus.Programs
          AV29SignedXml.ComputeSignature();
          AV24XMLDoc.DocumentElement.AppendChild( AV24XMLDoc.ImportNode( AV29SignedXml.GetXml(), true));
          AV11FacturaElectronica.gxTpr_Fexmlfirmadosinsobre = AV24XMLDoc.OuterXml;
-         AV11FacturaElectronica.gxTpr_Fexmlfirmadosinsobre_N = 0;
          AV11FacturaElectronica.gxTpr_Fehash = Convert.ToBase64String( AV30Reference.DigestValue);
-         AV11FacturaElectronica.gxTpr_Fehash_N = 0;
          GXt_char1 = "";
          new numerica12string(context ).execute(  AV11FacturaElectronica.gxTpr_Feemirucemisor, out  GXt_char1) ;
          AV11FacturaElectronica.gxTpr_Feqrlink = "https://www.efactura.dgi.gub.uy/consultaQR/cfe?" + GXt_char1 + "," + StringUtil.Trim( StringUtil.Str( (decimal)(AV11FacturaElectronica.gxTpr_Feiddoctipocfe), 4, 0)) + "," + StringUtil.Trim( AV19Serie) + "," + StringUtil.Trim( StringUtil.Str( (decimal)(AV20Nro), 10, 0)) + "," + StringUtil.Trim( StringUtil.Str( AV11FacturaElectronica.gxTpr_Fetotmnttotal, 18, 2)) + "," + context.localUtil.DToC( AV13FechaFirma, 1, "/") + "," + Uri.EscapeDataString( AV11FacturaElectronica.gxTpr_Fehash);
-         AV11FacturaElectronica.gxTpr_Feqrlink_N = 0;
          AV11FacturaElectronica.gxTpr_Fecabtmstfirma = AV12TmstFirma;
-         AV11FacturaElectronica.gxTpr_Fecabtmstfirma_N = 0;
          AV11FacturaElectronica.gxTpr_Fecabestadofactura = "FI";
-         AV11FacturaElectronica.gxTpr_Fecabestadofactura_N = 0;
          if ( StringUtil.StrCmp(AV11FacturaElectronica.gxTpr_Fecorreoreceptor, "") != 0 )
          {
             AV11FacturaElectronica.gxTpr_Feestadoentreempresas = "FI";
-            AV11FacturaElectronica.gxTpr_Feestadoentreempresas_N = 0;
          }
          AV11FacturaElectronica.gxTpr_Feerror = "";
-         AV11FacturaElectronica.gxTpr_Feerror_N = 0;
          AV11FacturaElectronica.Save();
          cleanup();
       }
