@@ -67,7 +67,9 @@ namespace GeneXus.Programs {
             S282045 ();
             S111827 ();
             AV40FacturaElectronica = new SdtFacturaElectronica(context);
-            AV40FacturaElectronica.Load(AV29empresaID, Gx_date, AV43FECabid);
+            AV40FacturaElectronica.gxTpr_Empresaid = AV29empresaID;
+            AV40FacturaElectronica.gxTpr_Fefechaalta = Gx_date;
+            AV40FacturaElectronica.gxTpr_Fecabid = AV43FECabid;
             S301 (Nodos( AV39Documento, "Encabezado/IdDoc/*"), "FEIDDoc");
             S301 (Nodos( AV39Documento, "Encabezado/Emisor/*"), "FEEMI");
             S301 (Nodos( AV39Documento, "Encabezado/Receptor/*"), "FEREC");
