@@ -87,10 +87,10 @@ namespace GeneXus.Application
          return new DateTime(year, month, day);
       }
 
-      /* Picture "99/99/99" for a date: dd/MM/yy. */
+      /* The date with the picture "99/99/99": dd/MM/yy. */
       public string Format( DateTime date, string picture )
       {
-         return date == DateTime.MinValue ? "  /  /  " : date.ToString(picture.Length > 8 ? "dd'/'MM'/'yyyy" : "dd'/'MM'/'yy");
+         return date == DateTime.MinValue ? "  /  /  " : date.ToString("dd'/'MM'/'yy");
       }
    }
 }
