@@ -61,7 +61,7 @@ namespace GeneXus.Programs
          if ( AV13GXLvl1 == 0 )
          {
             AV12error = true;
-            AV11errorMsg = "No hay certificado vigente para la empresa " + StringUtil.Trim( StringUtil.Str( (decimal)(AV8EmpresaId), 18, 0)) + " al " + context.localUtil.DToC( AV9Fecha, 2, "/");
+            AV11errorMsg = "No hay certificado vigente para la empresa " + StringUtil.Trim( StringUtil.Str( AV8EmpresaId, 18, 0)) + " al " + context.localUtil.DToC( AV9Fecha, 2, "/");
          }
          cleanup();
       }

@@ -42,7 +42,7 @@ namespace GeneXus.Programs
          while ( (pr_default.getStatus(0) != 101) )
          {
             A236SobreEEId = P00122_A236SobreEEId[0];
-            AV9SobreEEId = (long)(A236SobreEEId+1);
+            AV9SobreEEId = A236SobreEEId+1;
             /* Exiting from a For First loop. */
             if (true) break;
          }

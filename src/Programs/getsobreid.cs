@@ -42,7 +42,7 @@ namespace GeneXus.Programs
          while ( (pr_default.getStatus(0) != 101) )
          {
             A157SobreId = P00112_A157SobreId[0];
-            AV9SobreId = (long)(A157SobreId+1);
+            AV9SobreId = A157SobreId+1;
             /* Exiting from a For First loop. */
             if (true) break;
          }

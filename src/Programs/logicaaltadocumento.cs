@@ -103,7 +103,7 @@ namespace GeneXus.Programs {
          objlogicaaltadocumento.AV12error = false ;
          objlogicaaltadocumento.context.SetSubmitInitialConfig(context);
          objlogicaaltadocumento.initialize();
-         System.Threading.ThreadPool.QueueUserWorkItem( new System.Threading.WaitCallback(executePrivateCatch),(Object)(objlogicaaltadocumento));
+         System.Threading.ThreadPool.QueueUserWorkItem( new System.Threading.WaitCallback(executePrivateCatch),objlogicaaltadocumento);
          aP6_outxml=this.AV37outxml;
          aP7_ErrorMsg=this.AV11ErrorMsg;
          aP8_error=this.AV12error;
@@ -134,7 +134,7 @@ namespace GeneXus.Programs {
             AV54GXLvl1 = 1 ;
             AV31EmpresaId = A1EmpresaId;
             new prcdebugfile(context ).execute( AV55Pgmname, "Empresa ID:") ;
-            new prcdebugfile(context ).execute( AV55Pgmname, StringUtil.Str( (decimal)(AV31EmpresaId), 18, 0)) ;
+            new prcdebugfile(context ).execute( AV55Pgmname, StringUtil.Str( AV31EmpresaId, 18, 0)) ;
             pr_default.readNext(0);
          }
          pr_default.close(0);
@@ -199,7 +199,7 @@ namespace GeneXus.Programs {
                AV56GXLvl55 = 1 ;
                AV31EmpresaId = A1EmpresaId;
                new prcdebugfile(context ).execute( AV55Pgmname, "Empresa ID:") ;
-               new prcdebugfile(context ).execute( AV55Pgmname, StringUtil.Str( (decimal)(AV31EmpresaId), 18, 0)) ;
+               new prcdebugfile(context ).execute( AV55Pgmname, StringUtil.Str( AV31EmpresaId, 18, 0)) ;
                pr_default.readNext(1);
             }
             pr_default.close(1);
@@ -228,7 +228,7 @@ namespace GeneXus.Programs {
                   {
                      AV41fecabid = (long)(AV20colFecabid.GetNumeric(AV57GXV1));
                      GX_msglist.addItem("Recorro FECabID");
-                     GX_msglist.addItem(StringUtil.Str( (decimal)(AV41fecabid), 15, 0));
+                     GX_msglist.addItem(StringUtil.Str( AV41fecabid, 15, 0));
                      /* Using cursor P00694 */
                      pr_default.execute(2, new Object[] {AV31EmpresaId, AV41fecabid});
                      while ( (pr_default.getStatus(2) != 101) )
@@ -342,7 +342,7 @@ namespace GeneXus.Programs {
                         AV11ErrorMsg = "No existe comprobante con FEIDUnico = " + AV17FEFacturaIDUnico ;
                         new prcdebugfile(context ).execute( AV55Pgmname, "No existe la Factura") ;
                      }
-                     AV57GXV1 = (int)(AV57GXV1+1);
+                     AV57GXV1 = AV57GXV1+1;
                   }
                }
             }
@@ -370,22 +370,22 @@ namespace GeneXus.Programs {
          new prcdebug(context ).execute(AV39datosExtraComprobante.gxTpr_Feestadofactura) ;
          new prcdebug(context ).execute(AV39datosExtraComprobante.gxTpr_Feestadofacturaee) ;
          new prcdebug(context ).execute(AV39datosExtraComprobante.gxTpr_Fecorreoreceptor) ;
-         new prcdebug(context ).execute(StringUtil.Str( (decimal)(AV39datosExtraComprobante.gxTpr_Fecaednro), 7, 0)) ;
-         new prcdebug(context ).execute(StringUtil.Str( (decimal)(AV39datosExtraComprobante.gxTpr_Fecaehnro), 7, 0)) ;
-         new prcdebug(context ).execute(StringUtil.Str( (decimal)(AV39datosExtraComprobante.gxTpr_Fecaena), 11, 0)) ;
+         new prcdebug(context ).execute(StringUtil.Str( AV39datosExtraComprobante.gxTpr_Fecaednro, 7, 0)) ;
+         new prcdebug(context ).execute(StringUtil.Str( AV39datosExtraComprobante.gxTpr_Fecaehnro, 7, 0)) ;
+         new prcdebug(context ).execute(StringUtil.Str( AV39datosExtraComprobante.gxTpr_Fecaena, 11, 0)) ;
          new prcdebug(context ).execute(context.localUtil.DToC( AV39datosExtraComprobante.gxTpr_Fecaefvd, 2, "/")) ;
          new prcdebug(context ).execute(AV39datosExtraComprobante.gxTpr_Fehash) ;
          new prcdebug(context ).execute(AV39datosExtraComprobante.gxTpr_Feqrlink) ;
          new prcdebug(context ).execute(AV39datosExtraComprobante.gxTpr_Feqrimage) ;
-         new prcdebug(context ).execute(StringUtil.Str( (decimal)(AV39datosExtraComprobante.gxTpr_Feaptaresumen), 1, 0)) ;
-         new prcdebug(context ).execute(StringUtil.Str( (decimal)(AV39datosExtraComprobante.gxTpr_Fesuperatope), 1, 0)) ;
-         new prcdebug(context ).execute(StringUtil.Str( (decimal)(AV39datosExtraComprobante.gxTpr_Sobreid), 10, 0)) ;
-         new prcdebug(context ).execute(StringUtil.Str( (decimal)(AV39datosExtraComprobante.gxTpr_Fenroordid), 4, 0)) ;
-         new prcdebug(context ).execute(StringUtil.Str( (decimal)(AV39datosExtraComprobante.gxTpr_Sobreeeid), 10, 0)) ;
-         new prcdebug(context ).execute(StringUtil.Str( (decimal)(AV39datosExtraComprobante.gxTpr_Fenroordidee), 4, 0)) ;
+         new prcdebug(context ).execute(StringUtil.Str( AV39datosExtraComprobante.gxTpr_Feaptaresumen, 1, 0)) ;
+         new prcdebug(context ).execute(StringUtil.Str( AV39datosExtraComprobante.gxTpr_Fesuperatope, 1, 0)) ;
+         new prcdebug(context ).execute(StringUtil.Str( AV39datosExtraComprobante.gxTpr_Sobreid, 10, 0)) ;
+         new prcdebug(context ).execute(StringUtil.Str( AV39datosExtraComprobante.gxTpr_Fenroordid, 4, 0)) ;
+         new prcdebug(context ).execute(StringUtil.Str( AV39datosExtraComprobante.gxTpr_Sobreeeid, 10, 0)) ;
+         new prcdebug(context ).execute(StringUtil.Str( AV39datosExtraComprobante.gxTpr_Fenroordidee, 4, 0)) ;
          new prcdebug(context ).execute(context.localUtil.DToC( AV39datosExtraComprobante.gxTpr_Fefechaalta, 2, "/")) ;
-         new prcdebug(context ).execute(StringUtil.Str( (decimal)(AV39datosExtraComprobante.gxTpr_Fecabid), 15, 0)) ;
-         new prcdebug(context ).execute(StringUtil.Str( (decimal)(AV39datosExtraComprobante.gxTpr_Error), 1, 0)) ;
+         new prcdebug(context ).execute(StringUtil.Str( AV39datosExtraComprobante.gxTpr_Fecabid, 15, 0)) ;
+         new prcdebug(context ).execute(StringUtil.Str( AV39datosExtraComprobante.gxTpr_Error, 1, 0)) ;
          new prcdebug(context ).execute(AV39datosExtraComprobante.gxTpr_Errormsg) ;
       }
 
@@ -440,7 +440,7 @@ namespace GeneXus.Programs {
          P00692_A169EmpresaRUC = new long[1] ;
          P00692_A1EmpresaId = new long[1] ;
          AV55Pgmname = "";
-         AV43FechaHoraActual = (DateTime)(DateTime.MinValue);
+         AV43FechaHoraActual = DateTime.MinValue;
          AV23ContenidoSobre = "";
          AV49ReplanceXMLNS = "";
          AV48xmlEntradaREPLACE = "";
@@ -503,14 +503,14 @@ namespace GeneXus.Programs {
          A103FECabEstadoFactura = "";
          A232FEEstadoEntreEmpresas = "";
          A180FECorreoReceptor = "";
-         A102FECabTmstFirma = (DateTime)(DateTime.MinValue);
+         A102FECabTmstFirma = DateTime.MinValue;
          A5FEIDDocSerie = "";
          A109FECAEFVD = DateTime.MinValue;
          A231FEHash = "";
          A259FEQRLink = "";
          A154FEError = "";
          AV39datosExtraComprobante = new SdtDatosExtraComprobante(context);
-         AV51horaActual = (DateTime)(DateTime.MinValue);
+         AV51horaActual = DateTime.MinValue;
          P00696_A157SobreId = new long[1] ;
          P00696_n157SobreId = new bool[] {false} ;
          P00696_A199SobreConsultaFechaHora = new DateTime[] {DateTime.MinValue} ;

@@ -30,7 +30,7 @@ namespace GeneXus.Programs
 
       void executePrivate( )
       {
-         AV9NumeroStr = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(AV8Numero), 12, 0)), 12, "0");
+         AV9NumeroStr = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( AV8Numero, 12, 0)), 12, "0");
          cleanup();
       }
 

@@ -186,7 +186,7 @@ namespace GeneXus.Programs
                }
                else
                {
-                  A149CAEUAS = (int)(A149CAEUAS+1);
+                  A149CAEUAS = A149CAEUAS+1;
                }
                AV18FEIDDocNro = A149CAEUAS;
                AV14CAEOK = true;
@@ -250,7 +250,7 @@ namespace GeneXus.Programs
                }
                else
                {
-                  A402CAEInstalacionUAS = (int)(A402CAEInstalacionUAS+1);
+                  A402CAEInstalacionUAS = A402CAEInstalacionUAS+1;
                }
                AV18FEIDDocNro = A402CAEInstalacionUAS;
                A412CAEInstalacionSincronizado = false;
@@ -310,7 +310,7 @@ namespace GeneXus.Programs
             if ( (pr_default.getStatus(9) == 1) )
             {
                context.Gx_err = 1;
-               Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+               Gx_emsg = context.GetMessage( "GXM_noupdate", "");
             }
             else
             {

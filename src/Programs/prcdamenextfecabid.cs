@@ -46,7 +46,7 @@ namespace GeneXus.Programs
          while ( (pr_default.getStatus(0) != 101) )
          {
             A3FECabId = P00132_A3FECabId[0];
-            AV11FECabId = (long)(A3FECabId+1);
+            AV11FECabId = A3FECabId+1;
             /* Exiting from a For First loop. */
             if (true) break;
          }

@@ -59,14 +59,14 @@ namespace GeneXus.Programs
          pr_default.close(0);
          if ( AV32GXLvl10 == 0 )
          {
-            AV22errorMsg = "No hay certificado vigente para la empresa " + StringUtil.Trim( StringUtil.Str( (decimal)(AV8EmpresaId), 18, 0)) + " al " + context.localUtil.DToC( AV13FechaFirma, 2, "/");
+            AV22errorMsg = "No hay certificado vigente para la empresa " + StringUtil.Trim( StringUtil.Str( AV8EmpresaId, 18, 0)) + " al " + context.localUtil.DToC( AV13FechaFirma, 2, "/");
          }
          else
          {
             new prcdamecae(context ).execute(  AV8EmpresaId,  AV11FacturaElectronica.gxTpr_Feiddoctipocfe,  AV13FechaFirma, out  AV14CAEFA, out  AV15CAEFVD, out  AV16CAEDNro, out  AV17CAEHNro, out  AV18CAENA, out  AV19Serie, out  AV20Nro, out  AV21CAEOK) ;
             if ( ! AV21CAEOK )
             {
-               AV22errorMsg = "No hay CAE disponible para el tipo de CFE " + StringUtil.Trim( StringUtil.Str( (decimal)(AV11FacturaElectronica.gxTpr_Feiddoctipocfe), 4, 0)) + " al " + context.localUtil.DToC( AV13FechaFirma, 2, "/");
+               AV22errorMsg = "No hay CAE disponible para el tipo de CFE " + StringUtil.Trim( StringUtil.Str( AV11FacturaElectronica.gxTpr_Feiddoctipocfe, 4, 0)) + " al " + context.localUtil.DToC( AV13FechaFirma, 2, "/");
             }
          }
          if ( StringUtil.StrCmp(AV22errorMsg, "") != 0 )
@@ -93,11 +93,11 @@ namespace GeneXus.Programs
          new prcfechahoraastring(context ).execute(  AV12TmstFirma, out  GXt_char1) ;
          S111( AV25Comprobante, null, "TmstFirma", GXt_char1);
          AV26IdDoc = AV25Comprobante["Encabezado", AV31Ns]["IdDoc", AV31Ns];
-         S111( AV26IdDoc, S111( AV26IdDoc, AV26IdDoc["TipoCFE", AV31Ns], "Serie", StringUtil.Trim( AV19Serie)), "Nro", StringUtil.Trim( StringUtil.Str( (decimal)(AV20Nro), 10, 0)));
+         S111( AV26IdDoc, S111( AV26IdDoc, AV26IdDoc["TipoCFE", AV31Ns], "Serie", StringUtil.Trim( AV19Serie)), "Nro", StringUtil.Trim( StringUtil.Str( AV20Nro, 10, 0)));
          AV27CAEData = S111( AV25Comprobante, AV25Comprobante.LastChild, "CAEData", "");
-         S111( AV27CAEData, AV27CAEData.LastChild, "CAE_ID", StringUtil.Trim( StringUtil.Str( (decimal)(AV18CAENA), 11, 0)));
-         S111( AV27CAEData, AV27CAEData.LastChild, "DNro", StringUtil.Trim( StringUtil.Str( (decimal)(AV16CAEDNro), 10, 0)));
-         S111( AV27CAEData, AV27CAEData.LastChild, "HNro", StringUtil.Trim( StringUtil.Str( (decimal)(AV17CAEHNro), 10, 0)));
+         S111( AV27CAEData, AV27CAEData.LastChild, "CAE_ID", StringUtil.Trim( StringUtil.Str( AV18CAENA, 11, 0)));
+         S111( AV27CAEData, AV27CAEData.LastChild, "DNro", StringUtil.Trim( StringUtil.Str( AV16CAEDNro, 10, 0)));
+         S111( AV27CAEData, AV27CAEData.LastChild, "HNro", StringUtil.Trim( StringUtil.Str( AV17CAEHNro, 10, 0)));
          S111( AV27CAEData, AV27CAEData.LastChild, "FecVenc", context.localUtil.DToC( AV15CAEFVD, 2, "-"));
          /* Enveloped signature with the certificate, appended to the CFE */
          AV29SignedXml = new SignedXml( AV24XMLDoc);
@@ -116,7 +116,7 @@ namespace GeneXus.Programs
          AV11FacturaElectronica.gxTpr_Fehash = Convert.ToBase64String( AV30Reference.DigestValue);
          GXt_char1 = "";
          new numerica12string(context ).execute(  AV11FacturaElectronica.gxTpr_Feemirucemisor, out  GXt_char1) ;
-         AV11FacturaElectronica.gxTpr_Feqrlink = "https://www.efactura.dgi.gub.uy/consultaQR/cfe?" + GXt_char1 + "," + StringUtil.Trim( StringUtil.Str( (decimal)(AV11FacturaElectronica.gxTpr_Feiddoctipocfe), 4, 0)) + "," + StringUtil.Trim( AV19Serie) + "," + StringUtil.Trim( StringUtil.Str( (decimal)(AV20Nro), 10, 0)) + "," + StringUtil.Trim( StringUtil.Str( AV11FacturaElectronica.gxTpr_Fetotmnttotal, 18, 2)) + "," + context.localUtil.DToC( AV13FechaFirma, 1, "/") + "," + Uri.EscapeDataString( AV11FacturaElectronica.gxTpr_Fehash);
+         AV11FacturaElectronica.gxTpr_Feqrlink = "https://www.efactura.dgi.gub.uy/consultaQR/cfe?" + GXt_char1 + "," + StringUtil.Trim( StringUtil.Str( AV11FacturaElectronica.gxTpr_Feiddoctipocfe, 4, 0)) + "," + StringUtil.Trim( AV19Serie) + "," + StringUtil.Trim( StringUtil.Str( AV20Nro, 10, 0)) + "," + StringUtil.Trim( StringUtil.Str( AV11FacturaElectronica.gxTpr_Fetotmnttotal, 18, 2)) + "," + context.localUtil.DToC( AV13FechaFirma, 1, "/") + "," + Uri.EscapeDataString( AV11FacturaElectronica.gxTpr_Fehash);
          AV11FacturaElectronica.gxTpr_Fecabtmstfirma = AV12TmstFirma;
          AV11FacturaElectronica.gxTpr_Fecabestadofactura = "FI";
          if ( StringUtil.StrCmp(AV11FacturaElectronica.gxTpr_Fecorreoreceptor, "") != 0 )
@@ -162,7 +162,7 @@ namespace GeneXus.Programs
       public override void initialize( )
       {
          AV11FacturaElectronica = new SdtFacturaElectronica(context);
-         AV12TmstFirma = (DateTime)(DateTime.MinValue);
+         AV12TmstFirma = DateTime.MinValue;
          AV13FechaFirma = DateTime.MinValue;
          AV14CAEFA = DateTime.MinValue;
          AV15CAEFVD = DateTime.MinValue;

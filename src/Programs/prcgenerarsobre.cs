@@ -93,9 +93,9 @@ namespace GeneXus.Programs
          AV30error = false;
          AV18ContenidoSobre = "";
          AV15primerFactura = true;
-         new prcdebug(context ).execute( StringUtil.Str( (decimal)(AV8EmpresaId), 18, 0));
+         new prcdebug(context ).execute( StringUtil.Str( AV8EmpresaId, 18, 0));
          new prcdebug(context ).execute( "fecha alta"+context.localUtil.DToC( AV12FEFechaAlta, 2, "/"));
-         new prcdebug(context ).execute( "FECABID "+StringUtil.Str( (decimal)(AV13FECabId), 15, 0));
+         new prcdebug(context ).execute( "FECABID "+StringUtil.Str( AV13FECabId, 15, 0));
          pr_default.dynParam(0, new Object[]{ new Object[]{
                                               AV12FEFechaAlta ,
                                               AV13FECabId ,
@@ -204,20 +204,20 @@ namespace GeneXus.Programs
             A200SobreConsultaRealizada = P00086_A200SobreConsultaRealizada[0];
             A202SobreEnviado = P00086_A202SobreEnviado[0];
             A210SobreEstado = P00086_A210SobreEstado[0];
-            AV16cfe_dgi_gub_uyEnvioCFE.gxTpr_Caratula.gxTpr_Cantcfe = (int)(AV10cantidadFacturas);
+            AV16cfe_dgi_gub_uyEnvioCFE.gxTpr_Caratula.gxTpr_Cantcfe = AV10cantidadFacturas;
             AV16cfe_dgi_gub_uyEnvioCFE.gxTpr_Caratula.gxTpr_Idemisor = (int)(A157SobreId);
             A194SobreFechaHora = DateTimeUtil.ServerNow( context, "DEFAULT");
             A193SobreFecha = Gx_date;
             AV22sobreXML = StringUtil.Trim( AV16cfe_dgi_gub_uyEnvioCFE.ToXml(false, true, "EnvioCFE", "http://cfe.dgi.gub.uy"));
             AV19largoTot = StringUtil.Len( AV22sobreXML);
-            AV20largo = (long)(AV19largoTot-11);
+            AV20largo = AV19largoTot-11;
             AV22sobreXML = StringUtil.Substring( AV22sobreXML, 1, (int)(AV20largo))+AV18ContenidoSobre+StringUtil.Substring( AV22sobreXML, (int)AV20largo+1, (int)(AV19largoTot));
             A195SobreXMLGenerado = AV22sobreXML;
             A198SobreConsultaParm = "";
-            A199SobreConsultaFechaHora = (DateTime)(DateTime.MinValue);
+            A199SobreConsultaFechaHora = DateTime.MinValue;
             A200SobreConsultaRealizada = 0;
             A202SobreEnviado = 0;
-            A199SobreConsultaFechaHora = (DateTime)(DateTime.MinValue);
+            A199SobreConsultaFechaHora = DateTime.MinValue;
             A198SobreConsultaParm = "";
             A200SobreConsultaRealizada = 0;
             A210SobreEstado = "";
@@ -301,9 +301,9 @@ namespace GeneXus.Programs
          if ( ! AV30error )
          {
             A1EmpresaId = AV8EmpresaId;
-            GXt_int3 = (long)(AV14sobreId);
+            GXt_int3 = AV14sobreId;
             new getsobreid(context ).execute(  AV8EmpresaId, out  GXt_int3) ;
-            AV14sobreId = (long)(GXt_int3);
+            AV14sobreId = GXt_int3;
             A157SobreId = AV14sobreId;
             n157SobreId = false;
             /* Using cursor P00089 */
@@ -313,7 +313,7 @@ namespace GeneXus.Programs
             if ( (pr_default.getStatus(7) == 1) )
             {
                context.Gx_err = 1;
-               Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+               Gx_emsg = context.GetMessage( "GXM_noupdate", "");
             }
             else
             {
@@ -342,7 +342,7 @@ namespace GeneXus.Programs
       {
          AV18ContenidoSobre = "";
          scmdbuf = "";
-         A2FEFechaAlta = (DateTime)(DateTime.MinValue);
+         A2FEFechaAlta = DateTime.MinValue;
          A103FECabEstadoFactura = "";
          P00082_A310FEFacturaEsExterna = new short[1] ;
          P00082_n310FEFacturaEsExterna = new bool[] {false} ;
@@ -363,7 +363,7 @@ namespace GeneXus.Programs
          P00082_n340FENroOrdId = new bool[] {false} ;
          P00082_A154FEError = new string[] {""} ;
          P00082_n154FEError = new bool[] {false} ;
-         A102FECabTmstFirma = (DateTime)(DateTime.MinValue);
+         A102FECabTmstFirma = DateTime.MinValue;
          A156FEXMLFirmadoSinSobre = "";
          A154FEError = "";
          AV33FechaFirma = DateTime.MinValue;
@@ -379,11 +379,11 @@ namespace GeneXus.Programs
          P00086_A200SobreConsultaRealizada = new short[1] ;
          P00086_A202SobreEnviado = new short[1] ;
          P00086_A210SobreEstado = new string[] {""} ;
-         A194SobreFechaHora = (DateTime)(DateTime.MinValue);
+         A194SobreFechaHora = DateTime.MinValue;
          A193SobreFecha = DateTime.MinValue;
          A195SobreXMLGenerado = "";
          A198SobreConsultaParm = "";
-         A199SobreConsultaFechaHora = (DateTime)(DateTime.MinValue);
+         A199SobreConsultaFechaHora = DateTime.MinValue;
          A210SobreEstado = "";
          AV16cfe_dgi_gub_uyEnvioCFE = new Sdtcfe_dgi_gub_uyEnvioCFE(context);
          Gx_date = DateTime.MinValue;
@@ -395,9 +395,9 @@ namespace GeneXus.Programs
          P00088_A3FECabId = new long[1] ;
          P00088_A2FEFechaAlta = new DateTime[] {DateTime.MinValue} ;
          P00088_A1EmpresaId = new long[1] ;
-         AV25FechaHoraActual = (DateTime)(DateTime.MinValue);
+         AV25FechaHoraActual = DateTime.MinValue;
          GXt_char1 = "";
-         GXt_dtime2 = (DateTime)(DateTime.MinValue);
+         GXt_dtime2 = DateTime.MinValue;
          AV23XMLKeyInfo = new SdtXMLKeyInfo(context);
          AV32errorMsg = "";
          Gx_emsg = "";

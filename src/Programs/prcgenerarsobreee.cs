@@ -188,7 +188,7 @@ namespace GeneXus.Programs
 					n209FEXMLFirmadoSinSobreAdenda = false;
 				}
 				AV16ContenidoSobre += A209FEXMLFirmadoSinSobreAdenda;
-				new prcdebug(context ).execute(  StringUtil.Str( (decimal)(AV24SobreEEId), 10, 0));
+				new prcdebug(context ).execute(  StringUtil.Str( AV24SobreEEId, 10, 0));
 				A232FEEstadoEntreEmpresas = "PS";
 				n232FEEstadoEntreEmpresas = false;
 				A236SobreEEId = AV24SobreEEId;
@@ -254,7 +254,7 @@ namespace GeneXus.Programs
 					n237SobreEEFecha = false;
 					AV26sobreXML = StringUtil.Trim( AV14cfe_dgi_gub_uyEnvioCFE.ToXml(false, true, "EnvioCFE_entreEmpresas", "http://cfe.dgi.gub.uy"));
 					AV17largoTot = StringUtil.Len( AV26sobreXML);
-					AV18largo = (long)(AV17largoTot-25);
+					AV18largo = AV17largoTot-25;
 					AV26sobreXML = StringUtil.Substring( AV26sobreXML, 1, (int)(AV18largo)) + AV16ContenidoSobre + StringUtil.Substring( AV26sobreXML, (int)(AV18largo+1), (int)(AV17largoTot));
 					A196SobreEEXMLGenerado = AV26sobreXML;
 					n196SobreEEXMLGenerado = false;
@@ -287,7 +287,7 @@ namespace GeneXus.Programs
 					AV32FechaStr = GXt_char1;
 					GXt_char1 = A308SobreeEENomArch;
 					new numerica12string(context ).execute(  A304SobreEERUTEmisor, out  GXt_char1) ;
-					A308SobreeEENomArch = "Sob_" + StringUtil.Trim( GXt_char1) + "_" + StringUtil.Trim( AV32FechaStr) + "_" + StringUtil.Trim( StringUtil.Str( (decimal)(A236SobreEEId), 10, 0));
+					A308SobreeEENomArch = "Sob_" + StringUtil.Trim( GXt_char1) + "_" + StringUtil.Trim( AV32FechaStr) + "_" + StringUtil.Trim( StringUtil.Str( A236SobreEEId, 10, 0));
 					n308SobreeEENomArch = false;
 					new prcdebug(context ).execute(  "ACTUALIZA SOBRE");
 					pr_default.execute(6, new Object[] {n309SobreEEIdEmisor, A309SobreEEIdEmisor, n238SobreEEFechaHora, A238SobreEEFechaHora, n237SobreEEFecha, A237SobreEEFecha, n196SobreEEXMLGenerado, A196SobreEEXMLGenerado, n239SobreEEIdReceptor, A239SobreEEIdReceptor, n240SobreEEEnviado, A240SobreEEEnviado, n305SobreEECantCFE, A305SobreEECantCFE, n241SobreEEEstado, A241SobreEEEstado, n242SobreEEACKSobreRecGen, A242SobreEEACKSobreRecGen, n243SobreEEACKCFERecGen, A243SobreEEACKCFERecGen, n244SobreEEACKSobre, A244SobreEEACKSobre, n245SobreEEACKCFE, A245SobreEEACKCFE, n306SobreEECorreoOrigen, A306SobreEECorreoOrigen, n248SobreEECorreoDestinatario, A248SobreEECorreoDestinatario, n304SobreEERUTEmisor, A304SobreEERUTEmisor, n303SobreEERUTReceptor, A303SobreEERUTReceptor, n308SobreeEENomArch, A308SobreeEENomArch, A1EmpresaId, n236SobreEEId, A236SobreEEId});
@@ -367,7 +367,7 @@ namespace GeneXus.Programs
 				if ( (pr_default.getStatus(8) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -403,7 +403,7 @@ namespace GeneXus.Programs
 			AV16ContenidoSobre = "";
 			AV25FERecDocRecep = "";
 			scmdbuf = "";
-			A2FEFechaAlta = (DateTime)(DateTime.MinValue);
+			A2FEFechaAlta = DateTime.MinValue;
 			A232FEEstadoEntreEmpresas = "";
 			P001S2_A310FEFacturaEsExterna = new short[1] ;
 			P001S2_n310FEFacturaEsExterna = new bool[] {false} ;
@@ -434,7 +434,7 @@ namespace GeneXus.Programs
 			P001S2_n27FERECDocRecep = new bool[] {false} ;
 			A19FEEMICorreoEmisor = "";
 			A180FECorreoReceptor = "";
-			A102FECabTmstFirma = (DateTime)(DateTime.MinValue);
+			A102FECabTmstFirma = DateTime.MinValue;
 			A179FEAdenda = "";
 			A156FEXMLFirmadoSinSobre = "";
 			A209FEXMLFirmadoSinSobreAdenda = "";
@@ -479,7 +479,7 @@ namespace GeneXus.Programs
 			P001S7_n303SobreEERUTReceptor = new bool[] {false} ;
 			P001S7_A308SobreeEENomArch = new string[] {""} ;
 			P001S7_n308SobreeEENomArch = new bool[] {false} ;
-			A238SobreEEFechaHora = (DateTime)(DateTime.MinValue);
+			A238SobreEEFechaHora = DateTime.MinValue;
 			A237SobreEEFecha = DateTime.MinValue;
 			A196SobreEEXMLGenerado = "";
 			A241SobreEEEstado = "";
@@ -500,7 +500,7 @@ namespace GeneXus.Programs
 			P001S9_A1EmpresaId = new long[1] ;
 			P001S9_A27FERECDocRecep = new string[] {""} ;
 			P001S9_n27FERECDocRecep = new bool[] {false} ;
-			AV23FechaHoraActual = (DateTime)(DateTime.MinValue);
+			AV23FechaHoraActual = DateTime.MinValue;
 			GXt_char1 = "";
 			AV21XMLKeyInfo = new SdtXMLKeyInfo(context);
 			AV29errorMsg = "";

@@ -37,13 +37,13 @@ namespace GeneXus.Programs {
 			 /* 'ALTATOTRETENPERCEPS' Routine */
 			AV86Llave = 
 				"AltaTotRetenPerceps: " 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV29empresaID), 18, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV29empresaID, 18, 0) ) 
 				+ "-" 
 				+ context.localUtil.Format( Gx_date, "99/99/99") 
 				+ "-" 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV43FECabid), 15, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV43FECabid, 15, 0) ) 
 				+ "-" 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV15i), 4, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV15i, 4, 0) ) 
 			;
 			new prcdebugfile(context ).execute(  AV97Pgmname,  AV86Llave) ;
 			A1EmpresaId = AV29empresaID;
@@ -70,13 +70,13 @@ namespace GeneXus.Programs {
 			 /* 'ALTAFACTURAELECTRONICADETALLE' Routine */
 			AV86Llave = 
 				"AltaFacturaElectronicaDetalle: " 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV29empresaID), 18, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV29empresaID, 18, 0) ) 
 				+ "-" 
 				+ context.localUtil.Format( Gx_date, "99/99/99") 
 				+ "-" 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV43FECabid), 15, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV43FECabid, 15, 0) ) 
 				+ "-" 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV72DetNroLinDet), 3, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV72DetNroLinDet, 3, 0) ) 
 			;
 			new prcdebugfile(context ).execute(  AV97Pgmname,  AV86Llave) ;
 			A1EmpresaId = AV29empresaID;
@@ -103,15 +103,15 @@ namespace GeneXus.Programs {
 			 /* 'ALTAFACTURAELECTRONICADETALLEDETCODITEMS' Routine */
 			AV86Llave = 
 				"AltaFacturaElectronicaDetalleDETCodItems: " 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV29empresaID), 18, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV29empresaID, 18, 0) ) 
 				+ "-" 
 				+ context.localUtil.Format( Gx_date, "99/99/99") 
 				+ "-" 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV43FECabid), 15, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV43FECabid, 15, 0) ) 
 				+ "-" 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV72DetNroLinDet), 3, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV72DetNroLinDet, 3, 0) ) 
 				+ "-" 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV15i), 4, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV15i, 4, 0) ) 
 			;
 			new prcdebugfile(context ).execute(  AV97Pgmname,  AV86Llave) ;
 			A1EmpresaId = AV29empresaID;
@@ -139,15 +139,15 @@ namespace GeneXus.Programs {
 			 /* 'ALTAFACTURAELECTRONICADETALLESUBDESCUENTOS' Routine */
 			AV86Llave = 
 				"AltaFacturaElectronicaDetalleSubDescuentos: " 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV29empresaID), 18, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV29empresaID, 18, 0) ) 
 				+ "-" 
 				+ context.localUtil.Format( Gx_date, "99/99/99") 
 				+ "-" 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV43FECabid), 15, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV43FECabid, 15, 0) ) 
 				+ "-" 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV72DetNroLinDet), 3, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV72DetNroLinDet, 3, 0) ) 
 				+ "-" 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV78DETDescId), 4, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV78DETDescId, 4, 0) ) 
 			;
 			new prcdebugfile(context ).execute(  AV97Pgmname,  AV86Llave) ;
 			A1EmpresaId = AV29empresaID;
@@ -175,15 +175,15 @@ namespace GeneXus.Programs {
 			 /* 'ALTAFACTURAELECTRONICADETALLESUBRECARGOS' Routine */
 			AV86Llave = 
 				"AltaFacturaElectronicaDetalleSubRecargos: " 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV29empresaID), 18, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV29empresaID, 18, 0) ) 
 				+ "-" 
 				+ context.localUtil.Format( Gx_date, "99/99/99") 
 				+ "-" 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV43FECabid), 15, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV43FECabid, 15, 0) ) 
 				+ "-" 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV72DetNroLinDet), 3, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV72DetNroLinDet, 3, 0) ) 
 				+ "-" 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV79DetRecargoId), 4, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV79DetRecargoId, 4, 0) ) 
 			;
 			new prcdebugfile(context ).execute(  AV97Pgmname,  AV86Llave) ;
 			A1EmpresaId = AV29empresaID;
@@ -211,15 +211,15 @@ namespace GeneXus.Programs {
 			 /* 'ALTAFACTURAELECTRONICADETALLERETENCPERCEPS' Routine */
 			AV86Llave = 
 				"AltaFacturaElectronicaDetalleRetencPerceps: " 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV29empresaID), 18, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV29empresaID, 18, 0) ) 
 				+ "-" 
 				+ context.localUtil.Format( Gx_date, "99/99/99") 
 				+ "-" 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV43FECabid), 15, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV43FECabid, 15, 0) ) 
 				+ "-" 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV72DetNroLinDet), 3, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV72DetNroLinDet, 3, 0) ) 
 				+ "-" 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV80DetRetPercId), 4, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV80DetRetPercId, 4, 0) ) 
 			;
 			new prcdebugfile(context ).execute(  AV97Pgmname,  AV86Llave) ;
 			A1EmpresaId = AV29empresaID;
@@ -247,13 +247,13 @@ namespace GeneXus.Programs {
 			 /* 'ALTAFACTURAELECTRONICASUBTOTALINFO' Routine */
 			AV86Llave = 
 				"AltaFacturaElectronicaSubTotalInfo: " 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV29empresaID), 18, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV29empresaID, 18, 0) ) 
 				+ "-" 
 				+ context.localUtil.Format( Gx_date, "99/99/99") 
 				+ "-" 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV43FECabid), 15, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV43FECabid, 15, 0) ) 
 				+ "-" 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV73SUBNroSTI), 2, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV73SUBNroSTI, 2, 0) ) 
 			;
 			new prcdebugfile(context ).execute(  AV97Pgmname,  AV86Llave) ;
 			A1EmpresaId = AV29empresaID;
@@ -280,13 +280,13 @@ namespace GeneXus.Programs {
 			 /* 'ALTAFACTURAELECTRONICADSCRCGGLOBAL' Routine */
 			AV86Llave = 
 				"AltaFacturaElectronicaDscRcgGlobal: " 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV29empresaID), 18, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV29empresaID, 18, 0) ) 
 				+ "-" 
 				+ context.localUtil.Format( Gx_date, "99/99/99") 
 				+ "-" 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV43FECabid), 15, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV43FECabid, 15, 0) ) 
 				+ "-" 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV74DRGNroLinDR), 2, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV74DRGNroLinDR, 2, 0) ) 
 			;
 			new prcdebugfile(context ).execute(  AV97Pgmname,  AV86Llave) ;
 			A1EmpresaId = AV29empresaID;
@@ -313,13 +313,13 @@ namespace GeneXus.Programs {
 			 /* 'ALTAFACTURAELECTRONICAMEDIOSPAGO' Routine */
 			AV86Llave = 
 				"AltaFacturaElectronicaMediosPago: " 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV29empresaID), 18, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV29empresaID, 18, 0) ) 
 				+ "-" 
 				+ context.localUtil.Format( Gx_date, "99/99/99") 
 				+ "-" 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV43FECabid), 15, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV43FECabid, 15, 0) ) 
 				+ "-" 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV75MPNroLinMP), 2, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV75MPNroLinMP, 2, 0) ) 
 			;
 			new prcdebugfile(context ).execute(  AV97Pgmname,  AV86Llave) ;
 			A1EmpresaId = AV29empresaID;
@@ -346,13 +346,13 @@ namespace GeneXus.Programs {
 			 /* 'ALTAFACTURAELECTRONICAREFERENCIA' Routine */
 			AV86Llave = 
 				"AltaFacturaElectronicaReferencia: " 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV29empresaID), 18, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV29empresaID, 18, 0) ) 
 				+ "-" 
 				+ context.localUtil.Format( Gx_date, "99/99/99") 
 				+ "-" 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV43FECabid), 15, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV43FECabid, 15, 0) ) 
 				+ "-" 
-				+ StringUtil.Trim( StringUtil.Str( (decimal)(AV76REFNroLinRef), 2, 0) ) 
+				+ StringUtil.Trim( StringUtil.Str( AV76REFNroLinRef, 2, 0) ) 
 			;
 			new prcdebugfile(context ).execute(  AV97Pgmname,  AV86Llave) ;
 			A1EmpresaId = AV29empresaID;
