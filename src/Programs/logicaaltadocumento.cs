@@ -149,9 +149,7 @@ namespace GeneXus.Programs {
          new prcfechahoraastring(context ).execute(  AV43FechaHoraActual, out  GXt_char1) ;
          AV23ContenidoSobre = "<EnvioCFE_Interno>" + "<Caratula><RutReceptor>0</RutReceptor>" + "<RUCEmisor>0</RUCEmisor>" + "<Idemisor>0</Idemisor>" + "<CantCFE>1</CantCFE>" + "<Fecha>" + StringUtil.Trim( GXt_char1) + "</Fecha></Caratula>" ;
          AV43FechaHoraActual = DateTimeUtil.ServerNow( context, "DEFAULT");
-         GXt_char1 = AV49ReplanceXMLNS;
-         new prcgetempresaparm(context ).execute(  AV31EmpresaId,  "XMLNS_WS_REPLACE", out  GXt_char1) ;
-         AV49ReplanceXMLNS = GXt_char1;
+         new prcgetempresaparm(context ).execute(  AV31EmpresaId,  "XMLNS_WS_REPLACE", out  AV49ReplanceXMLNS) ;
          if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( AV49ReplanceXMLNS)) ) )
          {
             new prcdebug(context ).execute("remplaza") ;
@@ -169,13 +167,9 @@ namespace GeneXus.Programs {
          GXt_char1 = AV44archivoDelEsquema;
          new prcgetparm(context ).execute(  "DIRECTORIOESQUEMAS", out  GXt_char1) ;
          AV44archivoDelEsquema = StringUtil.Trim( GXt_char1) + "\\" + "LOCALES\\" ;
-         GXt_char1 = AV45nameSpace;
-         new prcgetparm(context ).execute(  "NAMESPACECFE", out  GXt_char1) ;
-         AV45nameSpace = GXt_char1;
+         new prcgetparm(context ).execute(  "NAMESPACECFE", out  AV45nameSpace) ;
          AV44archivoDelEsquema = StringUtil.Trim( AV44archivoDelEsquema) + "CFEDGI.xsd";
-         GXt_boolean2 = AV12error;
-         new verificarelesquema(context ).execute(  AV44archivoDelEsquema,  AV45nameSpace,  AV48xmlEntradaREPLACE, out  AV46FEError, out  GXt_boolean2) ;
-         AV12error = GXt_boolean2;
+         new verificarelesquema(context ).execute(  AV44archivoDelEsquema,  AV45nameSpace,  AV48xmlEntradaREPLACE, out  AV46FEError, out  AV12error) ;
          AV11ErrorMsg = AV46FEError;
          if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( AV46FEError)) ) )
          {
@@ -582,7 +576,6 @@ namespace GeneXus.Programs {
       private DateTime A109FECAEFVD ;
       private bool AV36firmar ;
       private bool AV12error ;
-      private bool GXt_boolean2 ;
       private bool n321FEFacturaIdUnico ;
       private bool n103FECabEstadoFactura ;
       private bool n232FEEstadoEntreEmpresas ;

@@ -290,8 +290,7 @@ namespace GeneXus.Programs
          AV16cfe_dgi_gub_uyEnvioCFE.gxTpr_Caratula.gxTpr_Rutreceptor = GXt_char1;
          AV25FechaHoraActual = DateTimeUtil.ServerNow( context, "DEFAULT");
          GXt_char1 = "";
-         GXt_dtime2 = DateTimeUtil.ResetTime(AV33FechaFirma);
-         new prcfechahoraastring(context ).execute(  GXt_dtime2, out  GXt_char1) ;
+         new prcfechahoraastring(context ).execute(  DateTimeUtil.ResetTime(AV33FechaFirma), out  GXt_char1) ;
          AV16cfe_dgi_gub_uyEnvioCFE.gxTpr_Caratula.gxTpr_Fecha = StringUtil.Trim( GXt_char1);
          AV10cantidadFacturas = 0;
          new getkeyinfo(context ).execute(  AV8EmpresaId,  AV33FechaFirma, out  AV23XMLKeyInfo, out  AV32errorMsg, out  AV30error) ;
@@ -301,9 +300,7 @@ namespace GeneXus.Programs
          if ( ! AV30error )
          {
             A1EmpresaId = AV8EmpresaId;
-            GXt_int3 = AV14sobreId;
-            new getsobreid(context ).execute(  AV8EmpresaId, out  GXt_int3) ;
-            AV14sobreId = GXt_int3;
+            new getsobreid(context ).execute(  AV8EmpresaId, out  AV14sobreId) ;
             A157SobreId = AV14sobreId;
             n157SobreId = false;
             /* Using cursor P00089 */
@@ -397,7 +394,6 @@ namespace GeneXus.Programs
          P00088_A1EmpresaId = new long[1] ;
          AV25FechaHoraActual = DateTime.MinValue;
          GXt_char1 = "";
-         GXt_dtime2 = DateTime.MinValue;
          AV23XMLKeyInfo = new SdtXMLKeyInfo(context);
          AV32errorMsg = "";
          Gx_emsg = "";
@@ -448,7 +444,6 @@ namespace GeneXus.Programs
       private long AV17FEEMIRUCEmisor ;
       private long AV19largoTot ;
       private long AV20largo ;
-      private long GXt_int3 ;
       private string scmdbuf ;
       private string A103FECabEstadoFactura ;
       private string A210SobreEstado ;
@@ -459,7 +454,6 @@ namespace GeneXus.Programs
       private DateTime A194SobreFechaHora ;
       private DateTime A199SobreConsultaFechaHora ;
       private DateTime AV25FechaHoraActual ;
-      private DateTime GXt_dtime2 ;
       private DateTime AV12FEFechaAlta ;
       private DateTime A2FEFechaAlta ;
       private DateTime AV33FechaFirma ;

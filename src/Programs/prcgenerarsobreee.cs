@@ -282,9 +282,7 @@ namespace GeneXus.Programs
 					n304SobreEERUTEmisor = false;
 					A303SobreEERUTReceptor = (long)(NumberUtil.Val( AV25FERecDocRecep, "."));
 					n303SobreEERUTReceptor = false;
-					GXt_char1 = AV32FechaStr;
-					new prcconvertirfechadateastringnum(context ).execute(  A237SobreEEFecha, out  GXt_char1) ;
-					AV32FechaStr = GXt_char1;
+					new prcconvertirfechadateastringnum(context ).execute(  A237SobreEEFecha, out  AV32FechaStr) ;
 					GXt_char1 = A308SobreeEENomArch;
 					new numerica12string(context ).execute(  A304SobreEERUTEmisor, out  GXt_char1) ;
 					A308SobreeEENomArch = "Sob_" + StringUtil.Trim( GXt_char1) + "_" + StringUtil.Trim( AV32FechaStr) + "_" + StringUtil.Trim( StringUtil.Str( A236SobreEEId, 10, 0));
@@ -356,9 +354,7 @@ namespace GeneXus.Programs
 			if ( ! AV30error )
 			{
 				A1EmpresaId = AV8EmpresaId;
-				GXt_int2 = AV24SobreEEId;
-				new getsobreeeid(context ).execute(  AV8EmpresaId, out  GXt_int2) ;
-				AV24SobreEEId = GXt_int2;
+				new getsobreeeid(context ).execute(  AV8EmpresaId, out  AV24SobreEEId) ;
 				A236SobreEEId = AV24SobreEEId;
 				n236SobreEEId = false;
 				pr_default.execute(8, new Object[] {A1EmpresaId, n236SobreEEId, A236SobreEEId});
@@ -560,7 +556,6 @@ namespace GeneXus.Programs
 		private long A303SobreEERUTReceptor ;
 		private long AV17largoTot ;
 		private long AV18largo ;
-		private long GXt_int2 ;
 		private string scmdbuf ;
 		private string A232FEEstadoEntreEmpresas ;
 		private string A241SobreEEEstado ;
