@@ -54,6 +54,7 @@ namespace GeneXus.Programs
             AV13GXLvl1 = 1;
             AV14Certificado = new X509Certificate2( Convert.FromBase64String( A503CertificadoPKCS12), A504CertificadoPassword);
             AV10XMLKeyInfo.gxTpr_X509certificate = Convert.ToBase64String( AV14Certificado.RawData);
+            AV14Certificado.Dispose();
             /* Exiting from a For First loop. */
             if (true) break;
          }

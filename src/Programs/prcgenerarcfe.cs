@@ -111,6 +111,7 @@ namespace GeneXus.Programs
          AV29SignedXml.KeyInfo = new KeyInfo();
          AV29SignedXml.KeyInfo.AddClause( new KeyInfoX509Data( AV28Certificado));
          AV29SignedXml.ComputeSignature();
+         AV29SignedXml.SigningKey.Dispose();
          AV24XMLDoc.DocumentElement.AppendChild( AV24XMLDoc.ImportNode( AV29SignedXml.GetXml(), true));
          AV11FacturaElectronica.gxTpr_Fexmlfirmadosinsobre = AV24XMLDoc.OuterXml;
          AV11FacturaElectronica.gxTpr_Fehash = Convert.ToBase64String( AV30Reference.DigestValue);
@@ -151,6 +152,10 @@ namespace GeneXus.Programs
 
       public void cleanup( )
       {
+         if ( AV28Certificado != null )
+         {
+            AV28Certificado.Dispose();
+         }
          context.CommitDataStores("prcGenerarCFE");
          if ( IsMain )
          {
